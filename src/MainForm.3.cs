@@ -113,7 +113,7 @@ namespace GalvaFen
 			//Добавление шапки таблице.
 			//4a для группировки ячеек с помощью Colspan он, в свою очередь, определяет количество колонок, которые должна занимать ячейка:
 			var CellHeader = new PdfPCell(new Phrase("Simple table",
-			                                         new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.TIMES_ROMAN, 16,
+			                                         new iTextSharp.text.Font(iTextSharp.text.Font.TIMES_ROMAN, 16,
 			                                                                  iTextSharp.text.Font.NORMAL, new BaseColor(Color.Orange))));
 			//настройка внешнего вида ячейки
 			CellHeader.BackgroundColor = new BaseColor(Color.Wheat);

@@ -62,7 +62,7 @@ namespace GalvaFen
             table.SetWidthPercentage(collumlen, rect);
             // задаем горизонтальные выравнивания ( справа, по левому краю или по центру)
             table.HorizontalAlignment = Element.ALIGN_CENTER;
-            table.PaddingTop = 15;
+            table.SpacingBefore = 15;
 
             //назначаем первую строку в таблице
             PdfPCell cell = new PdfPCell(new Phrase(str, myFont));

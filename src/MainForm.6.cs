@@ -12,7 +12,7 @@ namespace GalvaFen
     {
         PdfPTable StepDir_PDFTable(string Х_Name)// Таблица с шаговым приводом
         {
-            Font PdfText = new Font(BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED), 12, Font.NORMAL);
+            Font PdfText = new Font(BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED), 12, iTextSharp.text.Font.NORMAL);
             PdfPTable Table1 = new PdfPTable(4); Table1.WidthPercentage = 100;
             float[] widths = new float[] { 6,35, 35, 20};
             Rectangle pageSize = new Rectangle(0, 0,100, 100);
@@ -107,7 +107,7 @@ namespace GalvaFen
             return Table1;
         }
         PdfPTable StepDirSTM_PDFTable(string Х_Name, bool DAC,bool REF) {// Таблица с шаговым приводом STM32
-            Font PdfText = new Font(BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED), 12, Font.NORMAL);
+            Font PdfText = new Font(BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED), 12, iTextSharp.text.Font.NORMAL);
             PdfPTable Table1 = new PdfPTable(4); Table1.WidthPercentage = 100;
             float[] widths = new float[] { 6, 35, 35, 20 };
             Rectangle pageSize = new Rectangle(0, 0, 100, 100);
@@ -237,7 +237,7 @@ namespace GalvaFen
         }
         PdfPTable Empti_PDFTable(string Name)// Пустая таблица
         {
-            Font PdfText = new Font(BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED), 12, Font.NORMAL);
+            Font PdfText = new Font(BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED), 12, iTextSharp.text.Font.NORMAL);
             PdfPTable Table1 = new PdfPTable(4); Table1.WidthPercentage = 100;
             float[] widths = new float[] { 6, 35, 35, 20 };
             Rectangle pageSize = new Rectangle(0, 0, 100, 100);
@@ -334,7 +334,7 @@ namespace GalvaFen
         }
         PdfPTable Pitanie_PDFTable()// Таблица питания ЧПУ
         {
-            Font PdfText = new Font(BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED), 12, Font.NORMAL);
+            Font PdfText = new Font(BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED), 12, iTextSharp.text.Font.NORMAL);
             PdfPTable Table1 = new PdfPTable(4); Table1.WidthPercentage = 100;
             float[] widths = new float[] { 3,  20, 20,10 };          
             Table1.SetWidths(widths);
