@@ -565,7 +565,7 @@ namespace GalvaFen
                         GridX9[2, 20].Value = SplitText[108];
                     }
 
-                    for (int i = 109; i <= 123; i++)
+                    for (int i = 109; i <= 124; i++)
                     {
                         ProgressBar.Value++;
                         ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
