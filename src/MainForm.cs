@@ -126,7 +126,6 @@ namespace GalvaFen
 			Axis5FeedbackBox.Items.Clear(); Axis5FeedbackBox.Items.AddRange(FeedBackType);
 			Axis6FeedbackBox.Items.Clear(); Axis6FeedbackBox.Items.AddRange(FeedBackType);
 
-			PereborTable();	// Создать все таблицы, пока вкладки платы 2 на месте: в несозданную таблицу Mono не пишет
 			InitTipCNC(false);
 			InitPlat1(false);
 			InitPlat2(false);
