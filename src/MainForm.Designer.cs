@@ -1168,7 +1168,6 @@ namespace GalvaFen
 				this.X7OldCNCColumn,
 				this.X7CommentColumn});
 			this.GridX7.ContextMenuStrip = this.GreedMenu;
-			this.GridX7.DataSource = this.TableX7;
 			this.GridX7.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX7.Location = new System.Drawing.Point(0, 0);
 			this.GridX7.Name = "GridX7";
@@ -1242,7 +1241,6 @@ namespace GalvaFen
 				this.X7releOldCNCColumn,
 				this.X7releCommentColumn});
 			this.GridX7rele.ContextMenuStrip = this.GreedMenu;
-			this.GridX7rele.DataSource = this.TableX7_Rele;
 			this.GridX7rele.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX7rele.Location = new System.Drawing.Point(0, 0);
 			this.GridX7rele.Name = "GridX7rele";
@@ -1316,7 +1314,6 @@ namespace GalvaFen
 				this.X8OldCNCColumn,
 				this.X8CommentColumn});
 			this.GridX8.ContextMenuStrip = this.GreedMenu;
-			this.GridX8.DataSource = this.TableX8;
 			this.GridX8.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX8.Location = new System.Drawing.Point(0, 0);
 			this.GridX8.Name = "GridX8";
@@ -1390,7 +1387,6 @@ namespace GalvaFen
 				this.X8releOldCNCColumn,
 				this.X8releCommentColumn});
 			this.GridX8rele.ContextMenuStrip = this.GreedMenu;
-			this.GridX8rele.DataSource = this.TableX8_Rele;
 			this.GridX8rele.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX8rele.Location = new System.Drawing.Point(0, 0);
 			this.GridX8rele.Name = "GridX8rele";
@@ -1464,7 +1460,6 @@ namespace GalvaFen
 				this.X9OldCNCColumn,
 				this.X9CommentColumn});
 			this.GridX9.ContextMenuStrip = this.GreedMenu;
-			this.GridX9.DataSource = this.TableX9;
 			this.GridX9.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX9.Location = new System.Drawing.Point(0, 0);
 			this.GridX9.Name = "GridX9";
@@ -1538,7 +1533,6 @@ namespace GalvaFen
 				this.X10OldCNCColumn,
 				this.X10CommentColumn});
 			this.GridX10.ContextMenuStrip = this.GreedMenu;
-			this.GridX10.DataSource = this.TableX10;
 			this.GridX10.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX10.Location = new System.Drawing.Point(0, 0);
 			this.GridX10.Name = "GridX10";
@@ -1612,7 +1606,6 @@ namespace GalvaFen
 				this.X11OldCNCColumn,
 				this.X11CommentColumn});
 			this.GridX11.ContextMenuStrip = this.GreedMenu;
-			this.GridX11.DataSource = this.TableX11;
 			this.GridX11.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX11.Location = new System.Drawing.Point(0, 0);
 			this.GridX11.Name = "GridX11";
@@ -1686,7 +1679,6 @@ namespace GalvaFen
 				this.X71OldCNCColumn,
 				this.X71CommentColumn});
 			this.GridX71.ContextMenuStrip = this.GreedMenu;
-			this.GridX71.DataSource = this.TableX71;
 			this.GridX71.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX71.Location = new System.Drawing.Point(0, 0);
 			this.GridX71.Name = "GridX71";
@@ -1760,7 +1752,6 @@ namespace GalvaFen
 				this.X71releOldCNCColumn,
 				this.X71releCommentColumn});
 			this.GridX71rele.ContextMenuStrip = this.GreedMenu;
-			this.GridX71rele.DataSource = this.TableX71_Rele;
 			this.GridX71rele.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX71rele.Location = new System.Drawing.Point(0, 0);
 			this.GridX71rele.Name = "GridX71rele";
@@ -1834,7 +1825,6 @@ namespace GalvaFen
 				this.X81OldCNCColumn,
 				this.X81CommentColumn});
 			this.GridX81.ContextMenuStrip = this.GreedMenu;
-			this.GridX81.DataSource = this.TableX81;
 			this.GridX81.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX81.Location = new System.Drawing.Point(0, 0);
 			this.GridX81.Name = "GridX81";
@@ -1908,7 +1898,6 @@ namespace GalvaFen
 				this.X81releOldCNCColumn,
 				this.X81releCommentColumn});
 			this.GridX81rele.ContextMenuStrip = this.GreedMenu;
-			this.GridX81rele.DataSource = this.TableX81_Rele;
 			this.GridX81rele.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX81rele.Location = new System.Drawing.Point(0, 0);
 			this.GridX81rele.Name = "GridX81rele";
@@ -1982,7 +1971,6 @@ namespace GalvaFen
 				this.X91OldCNCColumn,
 				this.X91CommentColumn});
 			this.GridX91.ContextMenuStrip = this.GreedMenu;
-			this.GridX91.DataSource = this.TableX91;
 			this.GridX91.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX91.Location = new System.Drawing.Point(0, 0);
 			this.GridX91.Name = "GridX91";
@@ -2056,7 +2044,6 @@ namespace GalvaFen
 				this.X101OldCNCColumn,
 				this.X101CommentColumn});
 			this.GridX101.ContextMenuStrip = this.GreedMenu;
-			this.GridX101.DataSource = this.TableX101;
 			this.GridX101.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX101.Location = new System.Drawing.Point(0, 0);
 			this.GridX101.Name = "GridX101";
@@ -2130,7 +2117,6 @@ namespace GalvaFen
 				this.X111OldCNCColumn,
 				this.X111CommentColumn});
 			this.GridX111.ContextMenuStrip = this.GreedMenu;
-			this.GridX111.DataSource = this.TableX111;
 			this.GridX111.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.GridX111.Location = new System.Drawing.Point(0, 0);
 			this.GridX111.Name = "GridX111";
@@ -3551,6 +3537,20 @@ namespace GalvaFen
 			((System.ComponentModel.ISupportInitialize)(this.TableX91)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.TableX101)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.TableX111)).EndInit();
+			this.GridX7.DataSource = this.TableX7;
+			this.GridX7rele.DataSource = this.TableX7_Rele;
+			this.GridX8.DataSource = this.TableX8;
+			this.GridX8rele.DataSource = this.TableX8_Rele;
+			this.GridX9.DataSource = this.TableX9;
+			this.GridX10.DataSource = this.TableX10;
+			this.GridX11.DataSource = this.TableX11;
+			this.GridX71.DataSource = this.TableX71;
+			this.GridX71rele.DataSource = this.TableX71_Rele;
+			this.GridX81.DataSource = this.TableX81;
+			this.GridX81rele.DataSource = this.TableX81_Rele;
+			this.GridX91.DataSource = this.TableX91;
+			this.GridX101.DataSource = this.TableX101;
+			this.GridX111.DataSource = this.TableX111;
 			this.ModelGroupBox.ResumeLayout(false);
 			this.ModelGroupBox.PerformLayout();
 			this.KorpusGroupBox.ResumeLayout(false);
