@@ -170,11 +170,6 @@ namespace GalvaFen
 				0,
 				0,
 				0});
-			this.IOCollumNameUpDown.Minimum = new decimal(new int[] {
-				1,
-				0,
-				0,
-				0});
 			this.IOCollumNameUpDown.Name = "IOCollumNameUpDown";
 			this.IOCollumNameUpDown.Size = new System.Drawing.Size(75, 20);
 			this.IOCollumNameUpDown.TabIndex = 5;
@@ -195,11 +190,6 @@ namespace GalvaFen
 				0,
 				0,
 				0});
-			this.IOColumOldCncUpDown.Minimum = new decimal(new int[] {
-				1,
-				0,
-				0,
-				0});
 			this.IOColumOldCncUpDown.Name = "IOColumOldCncUpDown";
 			this.IOColumOldCncUpDown.Size = new System.Drawing.Size(75, 20);
 			this.IOColumOldCncUpDown.TabIndex = 7;
@@ -217,11 +207,6 @@ namespace GalvaFen
 			this.IOColumKomentUpDown.Location = new System.Drawing.Point(215, 126);
 			this.IOColumKomentUpDown.Maximum = new decimal(new int[] {
 				100,
-				0,
-				0,
-				0});
-			this.IOColumKomentUpDown.Minimum = new decimal(new int[] {
-				1,
 				0,
 				0,
 				0});
