@@ -21,6 +21,7 @@
  * of the type-7 driver, BADDR = board 1 or 2). INOUT: 0 = input, 1 = output.
  * DRV: driver index, POS: position in the driver, NUMBER: element number.
  *
+ * Paths may be joined with Windows' '\' (KaBit does); it is taken as '/', as Windows would.
  * Both loaders read the whole file; they return 0, or 1 if the file cannot be read,
  * 2 on a malformed line, 3 on a null handle or no memory.
  * getNameDrv(n) gives the NAME of the first driver of type n (out, then in).
@@ -185,12 +186,24 @@ static int parse_line(Data *d, char *s)
 	return 2;
 }
 
+/* fopen of a path joined with '\' (as the real libac.dll opens it on Windows) */
+static FILE *open_path(const char *path, const char *mode)
+{
+	char *p = path ? dupn(path, strlen(path)) : NULL;
+	FILE *f;
+	if (!p) return NULL;
+	for (char *s = p; *s; s++) if (*s == '\\') *s = '/';
+	f = fopen(p, mode);
+	free(p);
+	return f;
+}
+
 static int load(Data *d, const char *path)
 {
 	FILE *f; long len; char *buf;
 	if (!d) return 3;
 	clear(d);
-	if (!path || !(f = fopen(path, "rb"))) return 1;
+	if (!path || !(f = open_path(path, "rb"))) return 1;
 	if (fseek(f, 0, SEEK_END) || (len = ftell(f)) < 0 || fseek(f, 0, SEEK_SET)) { fclose(f); return 1; }
 	if (!(buf = malloc(len + 1))) { fclose(f); return 3; }
 	if (fread(buf, 1, len, f) != (size_t)len) { free(buf); fclose(f); return 1; }
@@ -269,7 +282,7 @@ int GLOBAL_DATA_ToBool(void *data, const char *path, int cp)
 {
 	FILE *f;
 	int count = 0;
-	if (!D || !path || !(f = fopen(path, "wb"))) return -1;
+	if (!D || !path || !(f = open_path(path, "wb"))) return -1;
 	for (int i = 0; i < D->nel; i++) {
 		Elem *e = &D->el[i];
 		int nn = 3 * (int)strlen(e->name) + 1, ne = 3 * (int)strlen(e->ext) + 1;
