@@ -238,7 +238,6 @@ namespace GalvaFen
         private void LoadWlcaToTable(string WlcaFile, int CodePage)
         {
             ProgektStatus.Text = "Импорт wlca.dat [" + CodePage.ToString() + "]"; this.Refresh();
-            PereborTable();
 
             ClearTable(GridX7, false, 7);
             ClearTable(GridX8, false, 8);
@@ -428,7 +427,6 @@ namespace GalvaFen
                                         AktivPlat2.Checked = true;
                                         if (OutKeyPlat1.Checked) { OutKeyPlat2.Checked = true; }
                                         if (OutRelePlat1.Checked) { OutRelePlat2.Checked = true; }
-                                        PereborTable();
                                     }
                                     if (OutKeyPlat2.Checked)
                                     {
@@ -501,7 +499,7 @@ namespace GalvaFen
                                 }
                                 if (iioSignalBaddr == iBase_PlataCAN_2)
                                 {
-                                    if (!AktivPlat2.Checked) { AktivPlat2.Checked = true; PereborTable(); }
+                                    AktivPlat2.Checked = true;
                                     for (int j = 0; j <= 36; j++)
                                     {
                                         int dgv_1st_value;
