@@ -2842,7 +2842,7 @@ namespace GalvaFen
 			this.OutPlat1.Controls.Add(this.Out0Plat1);
 			this.OutPlat1.Location = new System.Drawing.Point(136, 42);
 			this.OutPlat1.Name = "OutPlat1";
-			this.OutPlat1.Size = new System.Drawing.Size(110, 115);
+			this.OutPlat1.Size = new System.Drawing.Size(100, 115);
 			this.OutPlat1.TabIndex = 4;
 			this.OutPlat1.TabStop = false;
 			this.OutPlat1.Text = "Выходы";
@@ -2888,9 +2888,9 @@ namespace GalvaFen
 			// 
 			this.OutTipPlat1.Controls.Add(this.OutRelePlat1);
 			this.OutTipPlat1.Controls.Add(this.OutKeyPlat1);
-			this.OutTipPlat1.Location = new System.Drawing.Point(249, 42);
+			this.OutTipPlat1.Location = new System.Drawing.Point(239, 42);
 			this.OutTipPlat1.Name = "OutTipPlat1";
-			this.OutTipPlat1.Size = new System.Drawing.Size(46, 115);
+			this.OutTipPlat1.Size = new System.Drawing.Size(58, 115);
 			this.OutTipPlat1.TabIndex = 5;
 			this.OutTipPlat1.TabStop = false;
 			this.OutTipPlat1.Text = "Тип";
@@ -3042,7 +3042,7 @@ namespace GalvaFen
 			this.OutPlat2.Controls.Add(this.Out0Plat2);
 			this.OutPlat2.Location = new System.Drawing.Point(136, 42);
 			this.OutPlat2.Name = "OutPlat2";
-			this.OutPlat2.Size = new System.Drawing.Size(110, 115);
+			this.OutPlat2.Size = new System.Drawing.Size(100, 115);
 			this.OutPlat2.TabIndex = 4;
 			this.OutPlat2.TabStop = false;
 			this.OutPlat2.Text = "Выходы";
@@ -3088,9 +3088,9 @@ namespace GalvaFen
 			// 
 			this.OutTipPlat2.Controls.Add(this.OutRelePlat2);
 			this.OutTipPlat2.Controls.Add(this.OutKeyPlat2);
-			this.OutTipPlat2.Location = new System.Drawing.Point(249, 42);
+			this.OutTipPlat2.Location = new System.Drawing.Point(239, 42);
 			this.OutTipPlat2.Name = "OutTipPlat2";
-			this.OutTipPlat2.Size = new System.Drawing.Size(46, 115);
+			this.OutTipPlat2.Size = new System.Drawing.Size(58, 115);
 			this.OutTipPlat2.TabIndex = 5;
 			this.OutTipPlat2.TabStop = false;
 			this.OutTipPlat2.Text = "Тип";

@@ -48,50 +48,43 @@ namespace KaBit.Tests
 		public void NewNameGetsItsBoardPrefixWhileAutotextIsOn()
 		{
 			var form = Kb.Start();
-			try
-			{
-				Kb.Get<CheckBox>(form, "AktivPlat2").Checked = true;
-				Assert.Equal("o_a", Type(form, "GridX8", 2, 1, "a"));
-				Assert.Equal("i_b", Type(form, "GridX10", 2, 3, "b"));
-				Assert.Equal("o2_c", Type(form, "GridX81", 2, 1, "c"));
-				Assert.Equal("i2_d", Type(form, "GridX101", 2, 3, "d"));
-				Assert.Equal("e", Type(form, "GridX8", 2, 1, "e"));
-				Assert.Equal("f", Type(form, "GridX8", 4, 2, "f"));
+			Kb.Get<CheckBox>(form, "AktivPlat2").Checked = true;
+			Assert.Equal("o_a", Type(form, "GridX8", 2, 1, "a"));
+			Assert.Equal("i_b", Type(form, "GridX10", 2, 3, "b"));
+			Assert.Equal("o2_c", Type(form, "GridX81", 2, 1, "c"));
+			Assert.Equal("i2_d", Type(form, "GridX101", 2, 3, "d"));
+			Assert.Equal("e", Type(form, "GridX8", 2, 1, "e"));
+			Assert.Equal("f", Type(form, "GridX8", 4, 2, "f"));
 
-				// Префикс задаётся в меню автотекста строки состояния
-				var label = Kb.Get<ToolStripDropDownButton>(form, "AvtoTextStatusLabel");
-				label.ShowDropDown();
-				var outText = Kb.Get<ToolStripTextBox>(form, "AvtoTextOutMenu");
-				Assert.Equal("o_", outText.Text);
-				outText.Text = "out_";
-				label.HideDropDown();
-				Assert.Equal("out_g", Type(form, "GridX7", 2, 2, "g"));
+			// Префикс задаётся в меню автотекста строки состояния
+			var label = Kb.Get<ToolStripDropDownButton>(form, "AvtoTextStatusLabel");
+			label.ShowDropDown();
+			var outText = Kb.Get<ToolStripTextBox>(form, "AvtoTextOutMenu");
+			Assert.Equal("o_", outText.Text);
+			outText.Text = "out_";
+			label.HideDropDown();
+			Assert.Equal("out_g", Type(form, "GridX7", 2, 2, "g"));
 
-				// Выключение пунктом меню Правка, включение из строки состояния
-				var pravka = Kb.Get<ToolStripMenuItem>(form, "правкаToolStripMenuItem");
-				pravka.ShowDropDown();
-				Assert.Equal("Выключить автотекст", Kb.Get<ToolStripItem>(form, "AvtoTextMenuItem").Text);
-				var icon = label.Image;
-				Click(form, "AvtoTextMenuItem");
-				Assert.NotSame(icon, label.Image);
-				Assert.Equal("h", Type(form, "GridX9", 2, 4, "h"));
-				pravka.ShowDropDown();
-				Assert.Equal("Включить автотекст", Kb.Get<ToolStripItem>(form, "AvtoTextMenuItem").Text);
-				pravka.HideDropDown();
+			// Выключение пунктом меню Правка, включение из строки состояния
+			var pravka = Kb.Get<ToolStripMenuItem>(form, "правкаToolStripMenuItem");
+			pravka.ShowDropDown();
+			Assert.Equal("Выключить автотекст", Kb.Get<ToolStripItem>(form, "AvtoTextMenuItem").Text);
+			var icon = label.Image;
+			Click(form, "AvtoTextMenuItem");
+			Assert.NotSame(icon, label.Image);
+			Assert.Equal("h", Type(form, "GridX9", 2, 4, "h"));
+			pravka.ShowDropDown();
+			Assert.Equal("Включить автотекст", Kb.Get<ToolStripItem>(form, "AvtoTextMenuItem").Text);
+			pravka.HideDropDown();
 
-				label.ShowDropDown();
-				var onOff = Kb.Get<ToolStripMenuItem>(form, "AvtoTextOnOfMenuItem");
-				Assert.Equal("Включить автотекст.", onOff.Text);
-				icon = label.Image;
-				onOff.PerformClick();
-				Assert.NotSame(icon, label.Image);
-				Assert.Equal("i_k", Type(form, "GridX9", 2, 5, "k"));
-			}
-			finally
-			{
-				MainForm.ProgramSet = new MainForm.ProgramSeting();
-				form.Dispose();
-			}
+			label.ShowDropDown();
+			var onOff = Kb.Get<ToolStripMenuItem>(form, "AvtoTextOnOfMenuItem");
+			Assert.Equal("Включить автотекст.", onOff.Text);
+			icon = label.Image;
+			onOff.PerformClick();
+			Assert.NotSame(icon, label.Image);
+			Assert.Equal("i_k", Type(form, "GridX9", 2, 5, "k"));
+			form.Dispose();
 		}
 
 		[Fact]

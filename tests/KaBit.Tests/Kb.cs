@@ -24,6 +24,9 @@ namespace KaBit.Tests
 		/// <summary>Главное окно, открытое с настройками и историей по умолчанию</summary>
 		public static MainForm Start()
 		{
+			foreach (var left in Application.OpenForms.OfType<MainForm>().ToList())
+				left.Dispose();	// окно упавшего теста
+			MainForm.ProgramSet = new MainForm.ProgramSeting();
 			File.Delete(Path.Combine(StartDir, "settings.xml"));
 			File.Delete(Path.Combine(StartDir, "history.xml"));
 			var form = new MainForm();

@@ -53,58 +53,51 @@ namespace KaBit.Tests
 		public void SettingsDialogSettingsFileAndNextStart()
 		{
 			var form = Kb.Start();
-			try
-			{
-				var name = Kb.Get<NumericUpDown>(form, "ColumNameUpDown");
-				var oldCnc = Kb.Get<NumericUpDown>(form, "ColumOldCncUpDown");
-				var koment = Kb.Get<NumericUpDown>(form, "ColumKomentUpDown");
-				Action test6 = () => Kb.Call(form, "Test6MenuItem_Click", null, EventArgs.Empty);
+			var name = Kb.Get<NumericUpDown>(form, "ColumNameUpDown");
+			var oldCnc = Kb.Get<NumericUpDown>(form, "ColumOldCncUpDown");
+			var koment = Kb.Get<NumericUpDown>(form, "ColumKomentUpDown");
+			Action test6 = () => Kb.Call(form, "Test6MenuItem_Click", null, EventArgs.Empty);
 
-				AnswerSettings(test6, d => { Edit(d, "IOCollumNameUpDown", 25); Edit(d, "IOColumOldCncUpDown", 35); }, true);
+			AnswerSettings(test6, d => { Edit(d, "IOCollumNameUpDown", 25); Edit(d, "IOColumOldCncUpDown", 35); }, true);
 
-				Assert.Equal(25m, MainForm.ProgramSet.IOCollumName);
-				Assert.Equal(25m, name.Value);
-				Assert.Equal(35m, oldCnc.Value);
+			Assert.Equal(25m, MainForm.ProgramSet.IOCollumName);
+			Assert.Equal(25m, name.Value);
+			Assert.Equal(35m, oldCnc.Value);
 
-				AnswerSettings(test6, d => { Edit(d, "IOCollumNameUpDown", 10); Edit(d, "TimeAvtoSaveUpDown", 0); }, false);
+			AnswerSettings(test6, d => { Edit(d, "IOCollumNameUpDown", 10); Edit(d, "TimeAvtoSaveUpDown", 0); }, false);
 
-				Assert.Equal(25m, MainForm.ProgramSet.IOCollumName);
-				Assert.Equal(120000, MainForm.ProgramSet.TimeAvtoSave);
-				Assert.Equal(25m, name.Value);
+			Assert.Equal(25m, MainForm.ProgramSet.IOCollumName);
+			Assert.Equal(120000, MainForm.ProgramSet.TimeAvtoSave);
+			Assert.Equal(25m, name.Value);
 
-				// Выход пишет settings.xml с ширинами колонок
-				koment.Value = 0;
-				Assert.Empty(Kb.Answer(() => form.Close()));
-				var file = Path.Combine(Kb.StartDir, "settings.xml");
-				var xml = XDocument.Load(file);
-				Assert.Equal(new[] { "25", "35", "0" },
-					new[] { "IOCollumName", "IOColumOldCnc", "IOColumKoment" }.Select(n => xml.Root.Element(n).Value));
+			// Выход пишет settings.xml с ширинами колонок
+			koment.Value = 0;
+			Assert.Empty(Kb.Answer(() => form.Close()));
+			var file = Path.Combine(Kb.StartDir, "settings.xml");
+			var xml = XDocument.Load(file);
+			Assert.Equal(new[] { "25", "35", "0" },
+				new[] { "IOCollumName", "IOColumOldCnc", "IOColumKoment" }.Select(n => xml.Root.Element(n).Value));
 
-				// Следующий запуск читает его: TimeAvtoSave=0 выключает автосохранение, иначе это период
-				MainForm.ProgramSet = new MainForm.ProgramSeting();
-				xml.Root.Element("TimeAvtoSave").Value = "0";
-				xml.Save(file);
-				MainForm next = null;
-				var shown = Kb.Answer(() => next = Restart());
-				Assert.StartsWith("Автосохранение проекта.: Автосохранение отключенно!", shown.Single());
-				Assert.False(Kb.Get<Timer>(next, "AvtoSaveTimer").Enabled);
-				Assert.Equal(0m, Kb.Get<NumericUpDown>(next, "ColumKomentUpDown").Value);
-				next.Dispose();
+			// Следующий запуск читает его: TimeAvtoSave=0 выключает автосохранение, иначе это период
+			MainForm.ProgramSet = new MainForm.ProgramSeting();
+			xml.Root.Element("TimeAvtoSave").Value = "0";
+			xml.Save(file);
+			MainForm next = null;
+			var shown = Kb.Answer(() => next = Restart());
+			Assert.StartsWith("Автосохранение проекта.: Автосохранение отключенно!", shown.Single());
+			Assert.False(Kb.Get<Timer>(next, "AvtoSaveTimer").Enabled);
+			Assert.Equal(0m, Kb.Get<NumericUpDown>(next, "ColumKomentUpDown").Value);
+			next.Dispose();
 
-				xml.Root.Element("TimeAvtoSave").Value = "5000";
-				xml.Save(file);
-				next = Restart();
-				Assert.True(Kb.Get<Timer>(next, "AvtoSaveTimer").Enabled);
-				Assert.Equal(5000, Kb.Get<Timer>(next, "AvtoSaveTimer").Interval);
-				// Окно настроек берет и нулевую ширину колонки
-				AnswerSettings(() => Kb.Call(next, "Test6MenuItem_Click", null, EventArgs.Empty), d => { }, true);
-				Assert.Equal(0m, MainForm.ProgramSet.IOColumKoment);
-				next.Dispose();
-			}
-			finally
-			{
-				MainForm.ProgramSet = new MainForm.ProgramSeting();
-			}
+			xml.Root.Element("TimeAvtoSave").Value = "5000";
+			xml.Save(file);
+			next = Restart();
+			Assert.True(Kb.Get<Timer>(next, "AvtoSaveTimer").Enabled);
+			Assert.Equal(5000, Kb.Get<Timer>(next, "AvtoSaveTimer").Interval);
+			// Окно настроек берет и нулевую ширину колонки
+			AnswerSettings(() => Kb.Call(next, "Test6MenuItem_Click", null, EventArgs.Empty), d => { }, true);
+			Assert.Equal(0m, MainForm.ProgramSet.IOColumKoment);
+			next.Dispose();
 			form.Dispose();
 		}
 
