@@ -25,8 +25,7 @@ namespace KaBit.Tests
 		/// </summary>
 		static string Project(MainForm form, string kind = "")
 		{
-			var dir = Path.Combine(Path.GetTempPath(), "kabit-export-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(dir);
+			var dir = Kb.NewDir();
 			Kb.Get<CheckBox>(form, "AktivPlat2").Checked = true;
 			if (kind == "CAN")
 			{
@@ -42,13 +41,6 @@ namespace KaBit.Tests
 			Kb.Get<DataTable>(form, "TableX9").Rows[3][4] = "Пуск";
 			Kb.Get<DataTable>(form, "TableX71").Rows[1][2] = "o_Насос";
 			Kb.Get<DataTable>(form, "TableX91").Rows[3][2] = "i_Стоп";
-			var stubs = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(stubs, "stubs", "explorer.exe")))
-				stubs = Path.GetDirectoryName(stubs.TrimEnd('/'));
-			stubs = Path.Combine(stubs, "stubs");
-			var path = Environment.GetEnvironmentVariable("PATH");
-			if (!path.StartsWith(stubs + ":"))
-				Environment.SetEnvironmentVariable("PATH", stubs + ":" + path);
 			var name = Path.Combine(dir, "Станок.kbp");
 			Kb.Set(form, "CurentProgektName", name);
 			return name;

@@ -11,11 +11,6 @@ namespace KaBit.Tests
 {
 	public class ImportTests
 	{
-		static string NewDir()
-		{
-			return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "kabit-import-" + Guid.NewGuid().ToString("N"))).FullName;
-		}
-
 		/// <summary>Файл в Windows-1251 со строками через \r\n, как их читают импорты</summary>
 		static string Write(string dir, string name, params string[] lines)
 		{
@@ -68,7 +63,7 @@ namespace KaBit.Tests
 		[Fact]
 		public void BtbImportFillsBothBoardsAndItsOwnExportImportsBack()
 		{
-			var dir = NewDir();
+			var dir = Kb.NewDir();
 			var btb = Write(dir, "a.btb", "[West Labs]", "Ident =Таблица драйверов и битов", "Version =4", "",
 				"[Type driver]", "STOJK=1,0", "SYS=0,1", "",
 				"[Drivers]", "In_wlg=STOJK,0,288,96,0", "Out_wlg=STOJK,1,288,48,0", "In_wlg_1=STOJK,0,296,64,0", "Out_wlg_1=STOJK,1,296,48,0", "SYS_in=SYS,0,0,280,0", "",
@@ -109,7 +104,7 @@ namespace KaBit.Tests
 		[Fact]
 		public void BtbUpdateKeepsTablesAndMarksSameAndChangedNames()
 		{
-			var dir = NewDir();
+			var dir = Kb.NewDir();
 			var btb = Write(dir, "b.btb", "[West Labs]", "Ident =x", "[Type driver]", "STOJK=1,0", "[Drivers]", "In_wlg=STOJK,0,288,64,0", "Out_wlg=STOJK,1,288,48,0",
 				"[Bits]", "Стоп=In_wlg,0,Кнопка", "Помпа=Out_wlg,30,Насос");
 			var form = Kb.Start();
@@ -133,7 +128,7 @@ namespace KaBit.Tests
 		[Fact]
 		public void RefusedFilesLeaveTablesAsTheyWere()
 		{
-			var dir = NewDir();
+			var dir = Kb.NewDir();
 			var noIdent = Write(dir, "c.btb", "[West Labs]", "Version =4", "[Type driver]", "STOJK=1,0", "[Drivers]", "In_wlg=STOJK,0,288,64,0",
 				"[Bits]", "Другое=In_wlg,0,x");
 			var unknown = Write(dir, "k", new[] { "wlg99999" }.Concat(Enumerable.Repeat("Вх@Ст@Ком", 140)).ToArray());
@@ -156,7 +151,7 @@ namespace KaBit.Tests
 		[Fact]
 		public void KaSignalBoard1ReadsRelayBoardWlg10063()
 		{
-			var path = Board(NewDir(), "wlg10063", 135);
+			var path = Board(Kb.NewDir(), "wlg10063", 135);
 			var form = Kb.Start();
 
 			var shown = Kb.Answer(() => Kb.Call(form, "LoadKaSignalPlat", path, false, false));
@@ -177,7 +172,7 @@ namespace KaBit.Tests
 		[Fact]
 		public void KaSignalBoard2ReadsKeyBoardWlg17014With88Inputs()
 		{
-			var path = Board(NewDir(), "wlg17014", 164);
+			var path = Board(Kb.NewDir(), "wlg17014", 164);
 			var form = Kb.Start();
 
 			var shown = Kb.Answer(() => Kb.Call(form, "LoadKaSignalPlat", path, true, false));
@@ -200,7 +195,7 @@ namespace KaBit.Tests
 		[Fact]
 		public void KaSignalProjectSetsMachineAndImportsItsBoardFiles()
 		{
-			var dir = NewDir();
+			var dir = Kb.NewDir();
 			var board = Board(dir, "wlg70102", 137);
 			var missing = Path.Combine(dir, "нет");
 			var project = Write(dir, "p", "Станок тест", "2", "1", "$" + board + "$", "$" + missing + "$", "1;3;2;1;0;0;");

@@ -18,6 +18,19 @@ namespace KaBit.Tests
 	{
 		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
+		static Kb()
+		{
+			// stubs/explorer.exe на PATH, как при запуске по README
+			var stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs"));
+			Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+		}
+
+		/// <summary>Новая пустая папка для файлов теста</summary>
+		public static string NewDir()
+		{
+			return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "kabit-" + Guid.NewGuid().ToString("N"))).FullName;
+		}
+
 		/// <summary>Папка программы (KaBitStartDir)</summary>
 		public static string StartDir { get { return Application.StartupPath; } }
 

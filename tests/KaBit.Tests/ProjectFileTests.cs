@@ -13,13 +13,6 @@ namespace KaBit.Tests
 	/// <summary>Меню Файл: создать, открыть, последние, сохранить, автосохранение, выход, папка проекта</summary>
 	public class ProjectFileTests
 	{
-		static string TempDir()
-		{
-			var dir = Path.Combine(Path.GetTempPath(), "kabit-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(dir);
-			return dir;
-		}
-
 		/// <summary>Диалог сохранения с заголовком, который ставит пункт меню, и выбранным файлом</summary>
 		static void SaveDialog(MainForm form, string title, string file)
 		{
@@ -40,7 +33,7 @@ namespace KaBit.Tests
 		public void SaveAsOpenSaveAndAutosave()
 		{
 			var form = Kb.Start();
-			var file = Path.Combine(TempDir(), "Станок1.kbp");
+			var file = Path.Combine(Kb.NewDir(), "Станок1.kbp");
 			var name = Kb.Get<TextBox>(form, "StanokName");
 			var wl4t = Kb.Get<RadioButton>(form, "Wl4TRadio");
 			var x9 = Kb.Get<DataTable>(form, "TableX9");
@@ -85,17 +78,7 @@ namespace KaBit.Tests
 			Assert.Equal("Автосохранение", Kb.Get<ToolStripStatusLabel>(form, "ProgektStatus").Text);
 
 			// Открыть папку проекта: explorer.exe /select,"<файл>" (заглушка stubs/explorer.exe в PATH)
-			var stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs"));
-			var path = Environment.GetEnvironmentVariable("PATH");
-			Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + path);
-			try
-			{
-				Kb.Call(form, "OpenPrDirektoriMenuItem_Click", null, EventArgs.Empty);
-			}
-			finally
-			{
-				Environment.SetEnvironmentVariable("PATH", path);
-			}
+			Kb.Call(form, "OpenPrDirektoriMenuItem_Click", null, EventArgs.Empty);
 			form.Dispose();
 		}
 
@@ -103,7 +86,7 @@ namespace KaBit.Tests
 		public void OpenFileWithoutSectionOrMissingEndsInMessage()
 		{
 			var form = Kb.Start();
-			var dir = TempDir();
+			var dir = Kb.NewDir();
 			var other = Path.Combine(dir, "чужой.kbp");
 			File.WriteAllText(other, "<PlataProgekt><MYProgektFields/></PlataProgekt>");
 			var status = Kb.Get<ToolStripStatusLabel>(form, "ProgektStatus");
@@ -129,7 +112,7 @@ namespace KaBit.Tests
 			var empty = Kb.Get<ToolStripMenuItem>(form, "EmptyOldStripMenu");
 			Assert.True(OpenHistory(form, empty));
 
-			var dir = TempDir();
+			var dir = Kb.NewDir();
 			var files = Enumerable.Range(1, 6).Select(i => Path.Combine(dir, "p" + i + ".kbp")).ToArray();
 			foreach (var file in files)
 				SaveDialog(form, "Сохранить как.", file);
@@ -162,7 +145,7 @@ namespace KaBit.Tests
 		public void NewFromTemplateAndExitQuestion()
 		{
 			var form = Kb.Start();
-			var file = Path.Combine(TempDir(), "Новый.kbp");
+			var file = Path.Combine(Kb.NewDir(), "Новый.kbp");
 			var x7 = Kb.Get<DataTable>(form, "TableX7");
 			x7.Rows[1][2] = "o_Lamp";
 

@@ -161,8 +161,7 @@ namespace KaBit.Tests
 			Assert.Equal("1. Включить DEBUG.", debug.Text);
 
 			// 2. Test.pdf в текущей папке
-			var dir = Path.Combine(Path.GetTempPath(), "kabit-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(dir);
+			var dir = Kb.NewDir();
 			var cwd = Environment.CurrentDirectory;
 			Environment.CurrentDirectory = dir;
 			try

@@ -18,9 +18,7 @@ namespace KaBit.Tests
 		/// <summary>Пишет wlca.dat в новую временную папку в кодировке файла</summary>
 		static string WriteWlca(string name, Encoding encoding, params string[] lines)
 		{
-			var dir = Path.Combine(Path.GetTempPath(), "kabit-wlca-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(dir);
-			var path = Path.Combine(dir, name);
+			var path = Path.Combine(Kb.NewDir(), name);
 			File.WriteAllBytes(path, encoding.GetBytes(string.Join("\n", lines) + "\n"));
 			return path;
 		}
