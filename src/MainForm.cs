@@ -126,6 +126,7 @@ namespace GalvaFen
 			Axis5FeedbackBox.Items.Clear(); Axis5FeedbackBox.Items.AddRange(FeedBackType);
 			Axis6FeedbackBox.Items.Clear(); Axis6FeedbackBox.Items.AddRange(FeedBackType);
 
+			PereborTable();	// Показать все вкладки, пока вкладки платы 2 на месте: Mono сбрасывает цвета ячеек при первом показе вкладки
 			InitTipCNC(false);
 			InitPlat1(false);
 			InitPlat2(false);

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using GalvaFen;
@@ -45,6 +46,21 @@ namespace KaBit.Tests
 			Assert.Equal(new[] { "Проверка имен.: Проверка имен завершена успешно." }, shown);
 			Assert.Equal("Проверка имен OK.", Status(form));
 			Assert.Equal(Color.White, Cell(form, "GridX9", 3).Style.BackColor);
+			form.Dispose();
+		}
+
+		[Fact]
+		public void CheckMenuColoursCellsOfTabsNotShownYet()
+		{
+			var form = Kb.Start();
+			Cell(form, "GridX7", 3).Value = "Стоп";
+			Cell(form, "GridX9", 5).Value = "Стоп";
+
+			Kb.Answer(() => Kb.Call(form, "CheckBtbMenuItem_Click", null, EventArgs.Empty), DialogResult.No);
+			Kb.Get<TabControl>(form, "tabRazemi").SelectedTab = Kb.Get<TabPage>(form, "PageX9");
+			Application.DoEvents();
+
+			Assert.Equal(Color.Red, Cell(form, "GridX9", 5).Style.BackColor);
 			form.Dispose();
 		}
 
