@@ -97,7 +97,8 @@ namespace GalvaFen
 		{
 			// Создание документа
 			var doc = new Document();
-			PdfWriter.GetInstance(doc, new FileStream("Test.pdf", FileMode.Create));
+			var pdfStream = new FileStream("Test.pdf", FileMode.Create);	// библиотека не закрывает поток в doc.Close()
+			PdfWriter.GetInstance(doc, pdfStream);
 			doc.Open();
 			
 			var table = new PdfPTable(4);  //1a Таблица с 4 столбцами.
@@ -133,6 +134,7 @@ namespace GalvaFen
 			//5a финал добавление таблицы в документ
 			doc.Add(table);
 			doc.Close();
+			pdfStream.Close();
 		}
 
 

@@ -34,9 +34,10 @@ namespace GalvaFen
             iTextSharp.text.Font myFont = new iTextSharp.text.Font(iTextSharp.text.pdf.BaseFont.CreateFont(@arialFileName, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED), 12, iTextSharp.text.Font.NORMAL);
             iTextSharp.text.Document doc = new iTextSharp.text.Document();
 
+            FileStream pdfStream; // библиотека не закрывает поток в doc.Close()
             try
             {
-                iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(@PDFfileName + ".pdf", FileMode.Create));
+                iTextSharp.text.pdf.PdfWriter.GetInstance(doc, pdfStream = new FileStream(@PDFfileName + ".pdf", FileMode.Create));
             }
             catch (IOException)
             {
@@ -684,6 +685,7 @@ namespace GalvaFen
             #endregion
 
             doc.Close();
+            pdfStream.Close();
             ProgressBar.Value++;
             ProgektStatus.Text = "Конвертирован в PDF " + Path.GetFileName(PDFfileName) + ".pdf";
             ProgressBar.Value = ProgressBar.Maximum;

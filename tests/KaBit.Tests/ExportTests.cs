@@ -159,6 +159,23 @@ namespace KaBit.Tests
 			form.Dispose();
 		}
 
+		[Fact]
+		public void SecondPdfExportInOneRunRewritesTheFile()
+		{
+			var form = Kb.Start();
+			var name = Project(form);
+			Kb.Answer(() => Kb.Call(form, "ConvertToPDFMenu_Click", null, EventArgs.Empty), DialogResult.No);
+			Kb.Get<DataTable>(form, "TableX9").Rows[3][2] = "i_Пуск2";
+
+			var shown = Kb.Answer(() => Kb.Call(form, "ConvertToPDFMenu_Click", null, EventArgs.Empty), DialogResult.No);
+
+			Assert.Equal(new[] { "Генерация PDF...: Сгенерирован PDF-файл:\n" + name + "\n\nОткрыть папку c файлом?" }, shown);
+			var text = PdfText(name + ".pdf");
+			Assert.Contains("\n4 0 i_Пуск2 Пуск\n", text);
+			Assert.Contains("\n4 0 i_Стоп\n", text);
+			form.Dispose();
+		}
+
 		[Theory]
 		[InlineData("CanPdfMenuItem_Click", "Подключение CAN-автоматики", "Подключение CAN-PLC.pdf", "Подключение_CAN_PLC")]
 		[InlineData("IndyktosinPdfMenuItem_Click", "Подключение индуктосина", "Подключение индуктосина.pdf", "Подключение_индуктосина")]
