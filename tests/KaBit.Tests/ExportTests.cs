@@ -205,14 +205,10 @@ namespace KaBit.Tests
 		[Fact]
 		public void ExcelMenuShowsWhereExcelIsRegisteredAndExportFillsTheSheets()
 		{
-			var key = Environment.UserName == "root" ? "/etc/mono/registry/ClassesRoot/excel.application"
-				: Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".mono/registry/ClassesRoot/excel.application");
-			var registered = Directory.Exists(key);
 			var form = Kb.Start();
-			Assert.Equal(registered, Kb.Get<ToolStripMenuItem>(form, "ConvertToExelMenuItem").Available);
+			Assert.False(Kb.Get<ToolStripMenuItem>(form, "ConvertToExelMenuItem").Available);
 			form.Dispose();
-			if (!registered)
-				Directory.CreateDirectory(key);
+			var key = Directory.CreateDirectory(Path.Combine(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH"), "ClassesRoot", "excel.application"));
 			var output = new StringWriter();
 			var console = Console.Out;
 			try
@@ -226,8 +222,7 @@ namespace KaBit.Tests
 			finally
 			{
 				Console.SetOut(console);
-				if (!registered)
-					Directory.Delete(key, true);
+				key.Delete(true);
 			}
 
 			var sheets = output.ToString().Replace(NL, "\n").Split(new[] { "Sheet " }, StringSplitOptions.RemoveEmptyEntries);

@@ -23,6 +23,8 @@ namespace KaBit.Tests
 			// stubs/explorer.exe на PATH, как при запуске по README
 			var stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs"));
 			Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+			// Свой реестр Mono (HKEY_CLASSES_ROOT), пустой: MONO_REGISTRY_PATH, как в README
+			Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", NewDir());
 		}
 
 		/// <summary>Новая пустая папка для файлов теста</summary>
