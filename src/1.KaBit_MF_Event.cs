@@ -161,12 +161,12 @@ namespace GalvaFen
                         NoError = false;
                         for (i = 1; i <= SizeFB; i++)
                         {
-                            if (i == 1) Axis1FeedbackBox.SelectedItem = FeedBackType[2];
-                            if (i == 2) Axis2FeedbackBox.SelectedItem = FeedBackType[2];
-                            if (i == 3) Axis3FeedbackBox.SelectedItem = FeedBackType[2];
-                            if (i == 4) Axis4FeedbackBox.SelectedItem = FeedBackType[2];
-                            if (i == 5) Axis5FeedbackBox.SelectedItem = FeedBackType[2];
-                            if (i == 6) Axis6FeedbackBox.SelectedItem = FeedBackType[2];
+                            if (i == 1) Axis1FeedbackBox.SelectedItem = FeedBackType[4];
+                            if (i == 2) Axis2FeedbackBox.SelectedItem = FeedBackType[4];
+                            if (i == 3) Axis3FeedbackBox.SelectedItem = FeedBackType[4];
+                            if (i == 4) Axis4FeedbackBox.SelectedItem = FeedBackType[4];
+                            if (i == 5) Axis5FeedbackBox.SelectedItem = FeedBackType[4];
+                            if (i == 6) Axis6FeedbackBox.SelectedItem = FeedBackType[4];
                         }
                         SizeFBOne = SizeFB;
                         break;
@@ -232,12 +232,12 @@ namespace GalvaFen
                         }
                         for (i = SizeFBOne + 1; i <= SizeFB + SizeFBOne; i++)
                         {
-                            if (i == 1) Axis1FeedbackBox.SelectedItem = FeedBackType[3];
-                            if (i == 2) Axis2FeedbackBox.SelectedItem = FeedBackType[3];
-                            if (i == 3) Axis3FeedbackBox.SelectedItem = FeedBackType[3];
-                            if (i == 4) Axis4FeedbackBox.SelectedItem = FeedBackType[3];
-                            if (i == 5) Axis5FeedbackBox.SelectedItem = FeedBackType[3];
-                            if (i == 6) Axis6FeedbackBox.SelectedItem = FeedBackType[3];
+                            if (i == 1) Axis1FeedbackBox.SelectedItem = FeedBackType[4];
+                            if (i == 2) Axis2FeedbackBox.SelectedItem = FeedBackType[4];
+                            if (i == 3) Axis3FeedbackBox.SelectedItem = FeedBackType[4];
+                            if (i == 4) Axis4FeedbackBox.SelectedItem = FeedBackType[4];
+                            if (i == 5) Axis5FeedbackBox.SelectedItem = FeedBackType[4];
+                            if (i == 6) Axis6FeedbackBox.SelectedItem = FeedBackType[4];
                         }
                         SizeFBOne = SizeFB;
                         break;
@@ -338,10 +338,8 @@ namespace GalvaFen
             if (System.IO.File.Exists(XmlFileName))
             {
                 XmlSerializer reader = new XmlSerializer(typeof(OldPrNameFields));
-                StreamReader file = new System.IO.StreamReader(XmlFileName);
-
-                OldNameProgekt = reader.Deserialize(file) as OldPrNameFields;
-                file.Close();
+                using (StreamReader file = new System.IO.StreamReader(XmlFileName))
+                    OldNameProgekt = reader.Deserialize(file) as OldPrNameFields;
 
                 OpenOld1StripMenu.Text = OldNameProgekt.Old1;
                 OpenOld2StripMenu.Text = OldNameProgekt.Old2;
@@ -384,10 +382,8 @@ namespace GalvaFen
             ProgramSet.IOColumKoment = ColumKomentUpDown.Value;
 
             XmlSerializer writer = new XmlSerializer(typeof(ProgramSeting));
-            StreamWriter file = new System.IO.StreamWriter(XmlFileName);
-
-            writer.Serialize(file, ProgramSet);
-            file.Close();
+            using (StreamWriter file = new System.IO.StreamWriter(XmlFileName))
+                writer.Serialize(file, ProgramSet);
 
             if (ProgramSet.AutoTextOn)
                 AvtoTextStatusLabel.Image = GalvaFen.Properties.Resources.on_icon_16;
@@ -399,10 +395,8 @@ namespace GalvaFen
             if (System.IO.File.Exists(XmlFileName))
             {
                 XmlSerializer reader = new XmlSerializer(typeof(ProgramSeting));
-                StreamReader file = new System.IO.StreamReader(XmlFileName);
-
-                ProgramSet = reader.Deserialize(file) as ProgramSeting;
-                file.Close();
+                using (StreamReader file = new System.IO.StreamReader(XmlFileName))
+                    ProgramSet = reader.Deserialize(file) as ProgramSeting;
 
                 ColumNameUpDown.Value = ProgramSet.IOCollumName;
                 ColumOldCncUpDown.Value =ProgramSet.IOColumOldCnc;
@@ -445,9 +439,9 @@ namespace GalvaFen
             };
             ColumStatusLabel.Text = "AllColum=" + (ProgramSet.IOCollumPin +
                                                    ProgramSet.IOCollumBit +
-                                                   ProgramSet.IOCollumName +
-                                                   ProgramSet.IOColumOldCnc +
-                                                   ProgramSet.IOColumKoment).ToString();
+                                                   ColumNameUpDown.Value +
+                                                   ColumOldCncUpDown.Value +
+                                                   ColumKomentUpDown.Value).ToString();
         }
         //=============================================================
         //--------------------------------------------------Импорт WLCA

@@ -25,6 +25,7 @@ namespace GalvaFen
 
             ProgressBar.Value++;
 
+            excel_Application.SheetsInNewWorkbook = 20;
             /*создаем объект книга*/
             excel_Application_WorkBook = excel_Application.Workbooks.Add(System.Reflection.Missing.Value);
 
@@ -33,7 +34,6 @@ namespace GalvaFen
             SheetPosition++;
 
             excel_Application.Columns.ColumnWidth = 25;
-            excel_Application.SheetsInNewWorkbook = 20;
 
             excel_Application_WorkSheet.Cells[1, 1] = "Имя станка: ";
             excel_Application_WorkSheet.Cells[1, 2] = StanokName.Text;

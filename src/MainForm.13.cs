@@ -81,6 +81,13 @@ namespace GalvaFen
                         MessageBox.Show(SplitText[0], "wlg70102");
                     }
 
+                    if (SplitText.Length < 137)
+                    {
+                        e = false;
+                        MessageBox.Show("Не хватает строк в файле платы!\nСтрок в файле=" + Convert.ToString(SplitText.Length) + "\nНужно строк=137", "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        break;
+                    }
+
                     if (SekondPlat)
                     {
                         ClearTable(GridX71, false, 7);
@@ -345,6 +352,13 @@ namespace GalvaFen
                     if (ShowMes)
                     {
                         MessageBox.Show(SplitText[0], "wlg17014");
+                    }
+
+                    if (SplitText.Length < 164)
+                    {
+                        e = false;
+                        MessageBox.Show("Не хватает строк в файле платы!\nСтрок в файле=" + Convert.ToString(SplitText.Length) + "\nНужно строк=164", "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        break;
                     }
 
                     if (SekondPlat)
@@ -673,6 +687,13 @@ namespace GalvaFen
                     if (ShowMes)
                     {
                         MessageBox.Show(SplitText[0], "wlg17014");
+                    }
+
+                    if (SplitText.Length < 135)
+                    {
+                        e = false;
+                        MessageBox.Show("Не хватает строк в файле платы!\nСтрок в файле=" + Convert.ToString(SplitText.Length) + "\nНужно строк=135", "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        break;
                     }
 
                     if (SekondPlat)

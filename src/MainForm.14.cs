@@ -110,6 +110,7 @@ namespace GalvaFen
                     String.Format(" Функция GLOBAL_DATA_loadFile вернула {0}{1}",
                     iLoadResult, Environment.NewLine),
                     "Конвертация в wlca.txt", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
             }
             catch (Exception ex)
@@ -119,6 +120,7 @@ namespace GalvaFen
                 "Исключение функции GLOBAL_DATA_loadFile:\n" +
                 "Описание исключения: " + ex.Message,
                 "Конвертация в wlca.txt", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             // ++++++++++++++++++++++++++++++++  wlca.ini
 
@@ -309,12 +311,14 @@ namespace GalvaFen
                 {
                     ProgektStatus.Text = "Ошибка импорта wlca.dat [" + CodePage.ToString() + "]";
                     MessageBox.Show(String.Format("Функция GLOBAL_DATA_loadFile вернула значение {0}{1}", iLoadResult, Environment.NewLine), "Импорт wlca.dat", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
             }
             catch (Exception ex)
             {
                 ProgektStatus.Text = "Ошибка импорта wlca.dat [" + CodePage.ToString() + "]";
                 MessageBox.Show("Исключение функции GLOBAL_DATA_loadFile!\n" + "Описание исключения: " + ex.Message, "Импорт wlca.dat", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             // END ==================================================  wlca.dat
             // BEGIN ==================================================  wlca.ini

@@ -79,6 +79,7 @@ namespace GalvaFen
                               "Сравнение с wlca.dat",
                               MessageBoxButtons.OK,
                               MessageBoxIcon.Error);
+                    return;
                 }
             }
             catch (Exception ex)
@@ -88,6 +89,7 @@ namespace GalvaFen
                				 "Сравнение с wlca.dat",
                 			 MessageBoxButtons.OK,
                 			 MessageBoxIcon.Error);
+                return;
             }
 
             // Собираем таблицу wlca.dat 
@@ -174,7 +176,7 @@ namespace GalvaFen
                                             int Num_Bit;
                                             if (Int32.TryParse(Convert.ToString(GridX7[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                             {
-                                                if (GridX7[2, i].Value.ToString() != name.ToString())
+                                                if (GridX7[2, i].Value?.ToString() != name.ToString())
                                                 {
                                                     GridX7[4, i].Value = GridX7[4, i].Value?.ToString() + " (old name:" + GridX7[2, i].Value?.ToString() + ")";
                                                     GridX7[2, i].Value = name.ToString();
@@ -192,7 +194,7 @@ namespace GalvaFen
                                             int Num_Bit;
                                             if (Int32.TryParse(Convert.ToString(GridX8[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                             {
-                                                if (GridX8[2, i].Value.ToString() != name.ToString())
+                                                if (GridX8[2, i].Value?.ToString() != name.ToString())
                                                 {
                                                     GridX8[4, i].Value = GridX8[4, i].Value?.ToString() + " (old name:" + GridX8[2, i].Value?.ToString() + ")";
                                                     GridX8[2, i].Value = name.ToString();
@@ -213,7 +215,7 @@ namespace GalvaFen
                                             int Num_Bit;
                                             if (Int32.TryParse(Convert.ToString(GridX7rele[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                             {
-                                                if (GridX7rele[2, i].Value.ToString() != name.ToString())
+                                                if (GridX7rele[2, i].Value?.ToString() != name.ToString())
                                                 {
                                                     GridX7rele[4, i].Value = GridX7rele[4, i].Value?.ToString() + " (old name:" + GridX7rele[2, i].Value?.ToString() + ")";
                                                     GridX7rele[2, i].Value = name.ToString();
@@ -232,7 +234,7 @@ namespace GalvaFen
                                             int Num_Bit;
                                             if (Int32.TryParse(Convert.ToString(GridX8rele[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                             {
-                                                if (GridX8rele[2, i].Value.ToString() != name.ToString())
+                                                if (GridX8rele[2, i].Value?.ToString() != name.ToString())
                                                 {
                                                     GridX8rele[4, i].Value = GridX8rele[4, i].Value?.ToString() + " (old name:" + GridX8rele[2, i].Value?.ToString() + ")";
                                                     GridX8rele[2, i].Value = name.ToString();
@@ -268,7 +270,7 @@ namespace GalvaFen
                                             int Num_Bit;
                                             if (Int32.TryParse(Convert.ToString(GridX71[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                             {
-                                                if (GridX71[2, i].Value.ToString() != name.ToString())
+                                                if (GridX71[2, i].Value?.ToString() != name.ToString())
                                                 {
                                                     GridX71[4, i].Value = GridX71[4, i].Value?.ToString() + " (old name:" + GridX71[2, i].Value?.ToString() + ")";
                                                     GridX71[2, i].Value = name.ToString();
@@ -286,7 +288,7 @@ namespace GalvaFen
                                             int Num_Bit;
                                             if (Int32.TryParse(Convert.ToString(GridX81[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                             {
-                                                if (GridX81[2, i].Value.ToString() != name.ToString())
+                                                if (GridX81[2, i].Value?.ToString() != name.ToString())
                                                 {
                                                     GridX81[4, i].Value = GridX81[4, i].Value?.ToString() + " (old name:" + GridX81[2, i].Value?.ToString() + ")";
                                                     GridX81[2, i].Value = name.ToString();
@@ -307,7 +309,7 @@ namespace GalvaFen
                                             int Num_Bit;
                                             if (Int32.TryParse(Convert.ToString(GridX71rele[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                             {
-                                                if (GridX71rele[2, i].Value.ToString() != name.ToString())
+                                                if (GridX71rele[2, i].Value?.ToString() != name.ToString())
                                                 {
                                                     GridX71rele[4, i].Value = GridX71rele[4, i].Value?.ToString() + " (old name:" + GridX71rele[2, i].Value?.ToString() + ")";
                                                     GridX71rele[2, i].Value = name.ToString();
@@ -325,7 +327,7 @@ namespace GalvaFen
                                             int Num_Bit;
                                             if (Int32.TryParse(Convert.ToString(GridX81rele[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                             {
-                                                if (GridX81rele[2, i].Value.ToString() != name.ToString())
+                                                if (GridX81rele[2, i].Value?.ToString() != name.ToString())
                                                 {
                                                     GridX81rele[4, i].Value = GridX81rele[4, i].Value?.ToString() + " (old name:" + GridX81rele[2, i].Value?.ToString() + ")";
                                                     GridX81rele[2, i].Value = name.ToString();
@@ -351,7 +353,7 @@ namespace GalvaFen
                                         int Num_Bit;
                                         if (Int32.TryParse(Convert.ToString(GridX9[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                         {
-                                            if (GridX9[2, i].Value.ToString() != name.ToString())
+                                            if (GridX9[2, i].Value?.ToString() != name.ToString())
                                             {
                                                 GridX9[4, i].Value = GridX9[4, i].Value?.ToString() + " (old name:" + GridX9[2, i].Value?.ToString() + ")";
                                                 GridX9[2, i].Value = name.ToString();
@@ -369,7 +371,7 @@ namespace GalvaFen
                                         int Num_Bit;
                                         if (Int32.TryParse(Convert.ToString(GridX10[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                         {
-                                            if (GridX10[2, i].Value.ToString() != name.ToString())
+                                            if (GridX10[2, i].Value?.ToString() != name.ToString())
                                             {
                                                 GridX10[4, i].Value = GridX10[4, i].Value?.ToString() + " (old name:" + GridX10[2, i].Value?.ToString() + ")";
                                                 GridX10[2, i].Value = name.ToString();
@@ -387,7 +389,7 @@ namespace GalvaFen
                                         int Num_Bit;
                                         if (Int32.TryParse(Convert.ToString(GridX11[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                         {
-                                            if (GridX11[2, i].Value.ToString() != name.ToString())
+                                            if (GridX11[2, i].Value?.ToString() != name.ToString())
                                             {
                                                 GridX11[4, i].Value = GridX11[4, i].Value?.ToString() + " (old name:" + GridX11[2, i].Value?.ToString() + ")";
                                                 GridX11[2, i].Value = name.ToString();
@@ -409,7 +411,7 @@ namespace GalvaFen
                                         int Num_Bit;
                                         if (Int32.TryParse(Convert.ToString(GridX91[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                         {
-                                            if (GridX91[2, i].Value.ToString() != name.ToString())
+                                            if (GridX91[2, i].Value?.ToString() != name.ToString())
                                             {
                                                 GridX91[4, i].Value = GridX91[4, i].Value?.ToString() + " (old name:" + GridX91[2, i].Value?.ToString() + ")";
                                                 GridX91[2, i].Value = name.ToString();
@@ -427,7 +429,7 @@ namespace GalvaFen
                                         int Num_Bit;
                                         if (Int32.TryParse(Convert.ToString(GridX101[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                         {
-                                            if (GridX101[2, i].Value.ToString() != name.ToString())
+                                            if (GridX101[2, i].Value?.ToString() != name.ToString())
                                             {
                                                 GridX101[4, i].Value = GridX101[4, i].Value?.ToString() + " (old name:" + GridX101[2, i].Value?.ToString() + ")";
                                                 GridX101[2, i].Value = name.ToString();
@@ -445,7 +447,7 @@ namespace GalvaFen
                                         int Num_Bit;
                                         if (Int32.TryParse(Convert.ToString(GridX111[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
                                         {
-                                            if (GridX111[2, i].Value.ToString() != name.ToString())
+                                            if (GridX111[2, i].Value?.ToString() != name.ToString())
                                             {
                                                 GridX111[4, i].Value = GridX111[4, i].Value?.ToString() + " (old name:" + GridX111[2, i].Value?.ToString() + ")";
                                                 GridX111[2, i].Value = name.ToString();

@@ -558,7 +558,7 @@ namespace GalvaFen
             {
                 Result = MessageBox.Show("Найдены совпадение имен в таблице!\nПродолжить?", "Экспорт в btb", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
             }
-            if (CheckSimvolAllTable(false))
+            if (CheckSimvolAllTable(false) && Result == DialogResult.OK)
             {
                 Result = MessageBox.Show("Найдены 'пробелы' или ',' или '=' в именах!\nПродолжить?", "Экспорт в btb", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
             }

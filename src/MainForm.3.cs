@@ -169,7 +169,8 @@ namespace GalvaFen
 		//Проверка наличия EXEL на комьютере.
 		void CheckExel_Menu_Click(object sender, EventArgs e)
 		{
-			MessageBox.Show((Registry.ClassesRoot.OpenSubKey("Excel.Application") != null).ToString());
+			using (RegistryKey ExcelKey = Registry.ClassesRoot.OpenSubKey("Excel.Application"))
+				MessageBox.Show((ExcelKey != null).ToString());
 		}
 
 		void EditAdres_Menu_Click(object sender, EventArgs e)
@@ -199,10 +200,12 @@ namespace GalvaFen
 
 		void Test6MenuItem_Click(object sender, EventArgs e)
 		{
-			SettingForm setFrm = new SettingForm();
-			setFrm.ShowInTaskbar = true;
-			setFrm.StartPosition = FormStartPosition.CenterScreen;
-			setFrm.ShowDialog(this);
+			using (SettingForm setFrm = new SettingForm())
+			{
+				setFrm.ShowInTaskbar = true;
+				setFrm.StartPosition = FormStartPosition.CenterScreen;
+				setFrm.ShowDialog(this);
+			}
 			ColumNameUpDown.Value = ProgramSet.IOCollumName;
 			ColumOldCncUpDown.Value = ProgramSet.IOColumOldCnc;
 			ColumKomentUpDown.Value = ProgramSet.IOColumKoment;
@@ -287,6 +290,7 @@ namespace GalvaFen
 			int RowRezIndex = 0, ColumRezIndex = 0;
 			IDataObject dataInClipboard = Clipboard.GetDataObject();
 			string stringInClipboard = (string)dataInClipboard.GetData(DataFormats.Text) ?? "";
+			if (GreedNumber.SelectedCells.Count == 0) return;	// некуда вставлять
 			
 			if (stringInClipboard.Length > 0)
 			{	RedaktStatusLabel.Text = "Вставка";

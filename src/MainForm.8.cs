@@ -620,20 +620,20 @@ namespace GalvaFen
         //Проверка имен на недопустимые символы в кодировке UTF-8
         private bool CheckSimvolUTF8AllTable(char Simvol, bool ShowMes)
         {
-            CheckSimvolUTF8(this.GridX7, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX8, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX9, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX10, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX11, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX71, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX81, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX91, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX101, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX111, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX7rele, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX8rele, Simvol, ShowMes);
-            CheckSimvolUTF8(this.GridX71rele, Simvol, ShowMes);
-            return CheckSimvolUTF8(this.GridX81rele, Simvol, ShowMes);
+            return CheckSimvolUTF8(this.GridX7, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX8, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX9, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX10, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX11, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX71, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX81, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX91, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX101, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX111, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX7rele, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX8rele, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX71rele, Simvol, ShowMes) |
+            CheckSimvolUTF8(this.GridX81rele, Simvol, ShowMes);
         }//проверка символов в имени в кодировке UTF-8
         //Проверка имен на недопустимые символы
         private bool CheckSimvol(DataGridView Table1, char Simvol)

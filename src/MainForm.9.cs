@@ -517,7 +517,7 @@ namespace GalvaFen
                         }
                         if (SplitSections[ii] == OutDriveName & OutDriveName != "")
                         {
-                            if (!Out48Plat1.Checked && Convert.ToInt32(SplitSections[2]) >= 24)
+                            if (!Out48Plat1.Checked && int.TryParse(SplitSections[2], out CheckParsSplit) && CheckParsSplit >= 24)
                                 Out48Plat1.Checked = true;
 
                             //GridX7
@@ -888,7 +888,7 @@ namespace GalvaFen
                             }
                             if (SplitSections[ii] == OutDriveName2 & OutDriveName2 != "")
                             {
-                                if (!Out48Plat2.Checked && Convert.ToInt32(SplitSections[2]) >= 24)
+                                if (!Out48Plat2.Checked && int.TryParse(SplitSections[2], out CheckParsSplit) && CheckParsSplit >= 24)
                                     Out48Plat2.Checked = true;
 
                                 //GridX71

@@ -139,20 +139,15 @@ namespace Microsoft.Office.Interop.Excel
 
         /// <summary>
         /// The sheet at a 1-based index, as object (cast it to Worksheet), like
-        /// Excel's. Unlike Excel, an index past the end does not fail: sheets
-        /// are added up to it. KaBit sets SheetsInNewWorkbook = 20 only after
-        /// Workbooks.Add (when it no longer applies to that workbook) and then
-        /// uses sheets up to about 20; growing on demand lets that code run.
+        /// Excel's; an index past the last sheet fails, as in Excel.
         /// </summary>
         public object this[object index]
         {
             get
             {
                 int i = Convert.ToInt32(index, CultureInfo.InvariantCulture);
-                if (i < 1)
-                    throw new ArgumentOutOfRangeException("index", index, "Sheets are numbered from 1.");
-                while (items.Count < i)
-                    items.Add(new Worksheet("Sheet" + (items.Count + 1).ToString(CultureInfo.InvariantCulture)));
+                if (i < 1 || i > items.Count)
+                    throw new ArgumentOutOfRangeException("index", index, "Sheets are numbered from 1 to " + items.Count.ToString(CultureInfo.InvariantCulture) + ".");
                 return items[i - 1];
             }
         }

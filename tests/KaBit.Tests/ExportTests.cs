@@ -208,7 +208,7 @@ namespace KaBit.Tests
 			var form = Kb.Start();
 			Assert.False(Kb.Get<ToolStripMenuItem>(form, "ConvertToExelMenuItem").Available);
 			form.Dispose();
-			var key = Directory.CreateDirectory(Path.Combine(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH"), "ClassesRoot", "excel.application"));
+			Directory.CreateDirectory(Path.Combine(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH"), "ClassesRoot", "excel.application"));
 			var output = new StringWriter();
 			var console = Console.Out;
 			try
@@ -222,12 +222,12 @@ namespace KaBit.Tests
 			finally
 			{
 				Console.SetOut(console);
-				key.Delete(true);
+				Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree("Excel.Application");	// через реестр Mono: он помнит открытые ключи
 			}
 
 			var sheets = output.ToString().Replace(NL, "\n").Split(new[] { "Sheet " }, StringSplitOptions.RemoveEmptyEntries);
-			// общий лист, 8 таблиц разъемов, 4 оси, питание
-			Assert.Equal(14, sheets.Length);
+			// общий лист, 8 таблиц разъемов, 4 оси, питание, затем пустые листы до 20 (SheetsInNewWorkbook)
+			Assert.Equal(20, sheets.Length);
 			Assert.Equal("1\nИмя станка: \tначальная загрузка\nТип ЧПУ: \tWL4M Моноблок\nПлата вх/вых: \t Две платы вх/вых.\n", sheets[0]);
 			Assert.StartsWith("4\nX9\tВхода\tАдрес 0x120\tИмя станка: \tначальная загрузка\n\nПин\tБит\tИмя сигнала\tСтарое ЧПУ\tКомментарий\n" +
 				"1\t\t+24V\t\t\n2\t\t+24V\t\t\n3\t\t0V\t\t\n4\t0\ti_Start\t\tПуск\n", sheets[3]);
@@ -237,6 +237,7 @@ namespace KaBit.Tests
 			Assert.Contains("\n4\t0\ti_Стоп\t\t\n", sheets[7]);
 			Assert.StartsWith("10\nX1\tTTL Энкодер", sheets[9]);
 			Assert.StartsWith("14\nПитание ЧПУ.", sheets[13]);
+			Assert.Equal("20\n", sheets[19]);
 			form.Dispose();
 		}
 	}

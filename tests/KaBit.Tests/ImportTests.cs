@@ -67,11 +67,13 @@ namespace KaBit.Tests
 			var btb = Write(dir, "a.btb", "[West Labs]", "Ident =Таблица драйверов и битов", "Version =4", "",
 				"[Type driver]", "STOJK=1,0", "SYS=0,1", "",
 				"[Drivers]", "In_wlg=STOJK,0,288,96,0", "Out_wlg=STOJK,1,288,48,0", "In_wlg_1=STOJK,0,296,64,0", "Out_wlg_1=STOJK,1,296,48,0", "SYS_in=SYS,0,0,280,0", "",
-				"[Bits]", "Стоп=In_wlg,0,Кнопка стоп", "Датчик=In_wlg,70,Датчик 70", "Насос=Out_wlg,30,Насос", "Вход2=In_wlg_1,40,Вход 2",
+				"[Bits]", "Бит=Out_wlg,x,не число", "Бит2=Out_wlg_1,y,не число", "Стоп=In_wlg,0,Кнопка стоп", "Датчик=In_wlg,70,Датчик 70", "Насос=Out_wlg,30,Насос", "Вход2=In_wlg_1,40,Вход 2",
 				"Клапан2=Out_wlg_1,5,Клапан", "ОшибкаСИС=SYS_in,3,sys");
 			var form = Kb.Start();
 			Check(form, "LvdsCncRadio");
 			Check(form, "In32Plat2");
+			Check(form, "Out24Plat1");
+			Check(form, "Out24Plat2");
 			Set(form, "GridX7", 1, "Старое");
 
 			var shown = Kb.Answer(() => Assert.True((bool)Kb.Call(form, "LoadBtbToTable", btb, false, true)));
@@ -132,6 +134,7 @@ namespace KaBit.Tests
 			var noIdent = Write(dir, "c.btb", "[West Labs]", "Version =4", "[Type driver]", "STOJK=1,0", "[Drivers]", "In_wlg=STOJK,0,288,64,0",
 				"[Bits]", "Другое=In_wlg,0,x");
 			var unknown = Write(dir, "k", new[] { "wlg99999" }.Concat(Enumerable.Repeat("Вх@Ст@Ком", 140)).ToArray());
+			var shortBoard = Write(dir, "s", new[] { "wlg70102" }.Concat(Enumerable.Repeat("Вх@Ст@Ком", 40)).ToArray());
 			var form = Kb.Start();
 			Set(form, "GridX9", 3, "Стоп");
 
@@ -144,6 +147,11 @@ namespace KaBit.Tests
 			Assert.Equal("Импорт платы из KaSignal.: Ошибка идентификации платы KaSignal!\nНе найдено имя платы!\n\nИмя:wlg99999\r", shown[0]);
 			Assert.StartsWith("Ошибка импорта платы из KaSignal.: Импорт платы из KaSignal завершен с ошибками!", shown[1]);
 			Assert.Equal("Ошибка импорта платы из KaSignal.", Status(form));
+			Assert.Equal("Стоп||", Row(form, "GridX9", 3));
+
+			shown = Kb.Answer(() => Assert.True((bool)Kb.Call(form, "LoadKaSignalPlat", shortBoard, false, false)));
+			Assert.Equal("Импорт платы из KaSignal.: Не хватает строк в файле платы!\nСтрок в файле=42\nНужно строк=137", shown[0]);
+			Assert.StartsWith("Ошибка импорта платы из KaSignal.: Импорт платы из KaSignal завершен с ошибками!", shown[1]);
 			Assert.Equal("Стоп||", Row(form, "GridX9", 3));
 			form.Dispose();
 		}
@@ -222,6 +230,10 @@ namespace KaBit.Tests
 			Assert.Equal("Вх97|Ст97|Ком97", Row(form, "GridX9", 36));
 			Assert.Equal("Вх136|Ст136|Ком136", Row(form, "GridX10", 36));
 			Assert.False(On(form, "AktivPlat2"));
+
+			// Сельсин (тип 3) в первой и во второй группе датчиков
+			Kb.Answer(() => Kb.Call(form, "OpenKaSignalProgekt", Write(dir, "p2", "Станок", "1", "2", "", "", "3;2;3;1;0;0;"), false));
+			Assert.Equal(new[] { types[4], types[4], types[4], types[0], types[0], types[0] }, boxes);
 			form.Dispose();
 		}
 	}

@@ -171,21 +171,15 @@ namespace KaBit.Tests
 			var path = Path.Combine(Path.GetTempPath(), "kabit-wlca-" + Guid.NewGuid().ToString("N"), "wlca.dat");
 			Kb.Set(form, "wlcaDir", Path.GetDirectoryName(path));
 
-			Assert.Equal(new[] {
-				"Импорт wlca.dat: Функция GLOBAL_DATA_loadFile вернула значение 1" + Environment.NewLine,
-				"Импорт wlca.dat: Функция GLOBAL_DATA_loadDescriptionSignal вернула 1" + Environment.NewLine },
+			Assert.Equal(new[] { "Импорт wlca.dat: Функция GLOBAL_DATA_loadFile вернула значение 1" + Environment.NewLine },
 				Run(form, "LoadWlcaToTable", path, 1));
 			Assert.Equal("Ошибка импорта wlca.dat [1]", Status(form));
 
-			Assert.Equal(new[] {
-				"Сравнение с wlca.dat: Функция GLOBAL_DATA_loadFile вернула значение 1" + Environment.NewLine,
-				"Сравнение с wlca.dat: Функция GLOBAL_DATA_loadDescriptionSignal вернула 1" + Environment.NewLine },
+			Assert.Equal(new[] { "Сравнение с wlca.dat: Функция GLOBAL_DATA_loadFile вернула значение 1" + Environment.NewLine },
 				Run(form, "CompareProgektAndWlca", path, 2));
 			Assert.Equal("Ошибка при сравнении с wlca.dat [2]", Status(form));
 
-			Assert.Equal(new[] {
-				"Конвертация в wlca.txt:  Функция GLOBAL_DATA_loadFile вернула 1" + Environment.NewLine,
-				"Конвертация в wlca.txt: Функция GLOBAL_DATA_loadDescriptionSignal вернула 1" + Environment.NewLine },
+			Assert.Equal(new[] { "Конвертация в wlca.txt:  Функция GLOBAL_DATA_loadFile вернула 1" + Environment.NewLine },
 				Run(form, "ConvertWlcaToText", path, 0));
 			Assert.Equal("Ошибка wlca-IO.txt", Status(form));
 			form.Dispose();
