@@ -524,6 +524,7 @@ namespace GalvaFen
             }
 
             FileName = Path.GetFullPath(FileName) + ".xls";
+            excel_Application_WorkBook.SaveAs(FileName, Microsoft.Office.Interop.Excel.XlFileFormat.xlExcel8);
 
             ProgektStatus.Text = "Конвертация в Exel ОК.";
             ProgressBar.Value = ProgressBar.Maximum;

@@ -3,10 +3,11 @@
 // managed library takes its place. It has only the members KaBit calls
 // (MainForm.11.cs, MainForm.12.cs): new Application(), Workbooks.Add,
 // Workbook.Sheets[i], Worksheet.Cells[row, column], Columns.ColumnWidth,
-// SheetsInNewWorkbook and Visible. Cells are kept in memory; setting
-// Visible to true prints every sheet of every workbook to standard output:
-// a line "Sheet N", then one line per row (rows 1 to the last one used),
-// the cells of the row separated by tabs.
+// SheetsInNewWorkbook, Workbook.SaveAs and Visible. Cells are kept in
+// memory; setting Visible to true prints every sheet of every workbook to
+// standard output: a line "Sheet N", then one line per row (rows 1 to the
+// last one used), the cells of the row separated by tabs. SaveAs writes the
+// workbook as an Excel 97-2003 (.xls) file through NPOI.
 
 using System;
 using System.Collections.Generic;
@@ -119,6 +120,24 @@ namespace Microsoft.Office.Interop.Excel
         {
             get { return sheets; }
         }
+
+        /// <summary>Writes the workbook's sheets to an .xls file, replacing it; other formats are not made.</summary>
+        public void SaveAs(object Filename, object FileFormat)
+        {
+            if (!XlFileFormat.xlExcel8.Equals(FileFormat))
+                throw new NotSupportedException("Only xlExcel8 (.xls) is written.");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            for (int s = 1; s <= sheets.Count; s++)
+                ((Worksheet)sheets[s]).CopyTo(book.CreateSheet(((Worksheet)sheets[s]).Name));
+            using (FileStream file = new FileStream(Convert.ToString(Filename, CultureInfo.InvariantCulture), FileMode.Create))
+                book.Write(file);
+        }
+    }
+
+    /// <summary>File formats of SaveAs.</summary>
+    public enum XlFileFormat
+    {
+        xlExcel8 = 56
     }
 
     /// <summary>The sheets of a workbook, numbered from 1.</summary>
@@ -202,6 +221,16 @@ namespace Microsoft.Office.Interop.Excel
                 rows.Add(row, cellsOfRow);
             }
             cellsOfRow[column] = value;
+        }
+
+        internal void CopyTo(NPOI.SS.UserModel.ISheet sheet)
+        {
+            foreach (KeyValuePair<int, SortedDictionary<int, object>> row in rows)
+            {
+                NPOI.SS.UserModel.IRow sheetRow = sheet.CreateRow(row.Key - 1);
+                foreach (KeyValuePair<int, object> cell in row.Value)
+                    sheetRow.CreateCell(cell.Key - 1).SetCellValue(Convert.ToString(cell.Value, CultureInfo.CurrentCulture));
+            }
         }
 
         // One line per row from 1 to the last row used (empty rows give empty

@@ -203,8 +203,9 @@ namespace KaBit.Tests
 		}
 
 		[Fact]
-		public void ExcelMenuShowsWhereExcelIsRegisteredAndExportFillsTheSheets()
+		public void ExcelMenuShowsWhereExcelIsRegisteredAndExportFillsTheSheetsAndSavesXls()
 		{
+			string name = null;
 			var form = Kb.Start();
 			Assert.False(Kb.Get<ToolStripMenuItem>(form, "ConvertToExelMenuItem").Available);
 			form.Dispose();
@@ -215,7 +216,7 @@ namespace KaBit.Tests
 			{
 				form = Kb.Start();
 				Assert.True(Kb.Get<ToolStripMenuItem>(form, "ConvertToExelMenuItem").Available);
-				Project(form);
+				name = Project(form);
 				Console.SetOut(output);
 				Kb.Call(form, "ConvertToExelMenuItem_Click", null, EventArgs.Empty);
 			}
@@ -238,6 +239,8 @@ namespace KaBit.Tests
 			Assert.StartsWith("10\nX1\tTTL Энкодер", sheets[9]);
 			Assert.StartsWith("14\nПитание ЧПУ.", sheets[13]);
 			Assert.Equal("20\n", sheets[19]);
+			using (var xls = File.OpenRead(name + ".xls"))	// книга сохранена рядом с проектом
+				Assert.Equal("начальная загрузка", new NPOI.HSSF.UserModel.HSSFWorkbook(xls).GetSheetAt(0).GetRow(0).GetCell(1).StringCellValue);
 			form.Dispose();
 		}
 	}
