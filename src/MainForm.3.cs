@@ -487,7 +487,6 @@ namespace GalvaFen
 					MessageBox.Show("The Clipboard could not be accessed. Please try again.");
 				}
 			}
-			NeedSave = true;
 			RedaktStatusLabel.Text = "Копирование.";
 		}
 

@@ -18,13 +18,6 @@ namespace GalvaFen
             ProgressBar.Value = 0;
             ProgressBar.Maximum = 100;
             #region Добавление файлов
-            //добавляем файл библиотеки iyextsharp
-            if (!File.Exists(itextsharpFileName))
-            {
-                File.WriteAllBytes(itextsharpFileName, Resources.itextsharp);
-
-            }
-
             if (!File.Exists(arialFileName))
             {
                 File.WriteAllBytes(arialFileName, Resources.arial);

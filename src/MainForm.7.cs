@@ -491,26 +491,26 @@ namespace GalvaFen
             if (AddSYS.Checked)
             {
                 ProgressBar.Value++;
-                File.AppendAllText(BtbFileName, File.ReadAllText(Sys_BtbFileName), Encoding.GetEncoding(1251));
+                File.AppendAllText(BtbFileName, File.ReadAllText(Sys_BtbFileName, Encoding.GetEncoding(1251)), Encoding.GetEncoding(1251));
             }
             if (AddPult.Checked)
             {
                 ProgressBar.Value++;
                 if (Wl4MRadio.Checked)
-                { File.AppendAllText(BtbFileName, File.ReadAllText(PultM_BtbFileName), Encoding.GetEncoding(1251)); }
+                { File.AppendAllText(BtbFileName, File.ReadAllText(PultM_BtbFileName, Encoding.GetEncoding(1251)), Encoding.GetEncoding(1251)); }
                 if (Wl4TRadio.Checked)
-                { File.AppendAllText(BtbFileName, File.ReadAllText(PultT_BtbFileName), Encoding.GetEncoding(1251)); }
+                { File.AppendAllText(BtbFileName, File.ReadAllText(PultT_BtbFileName, Encoding.GetEncoding(1251)), Encoding.GetEncoding(1251)); }
             }
             if (AddParam.Checked)
             {
                 ProgressBar.Value++;
-                File.AppendAllText(BtbFileName, File.ReadAllText(Param_BtbFileName), Encoding.GetEncoding(1251));
+                File.AppendAllText(BtbFileName, File.ReadAllText(Param_BtbFileName, Encoding.GetEncoding(1251)), Encoding.GetEncoding(1251));
 
             }
             if (AddRam.Checked)
             {
                 ProgressBar.Value++;
-                File.AppendAllText(BtbFileName, File.ReadAllText(Ram_BtbFileName), Encoding.GetEncoding(1251));
+                File.AppendAllText(BtbFileName, File.ReadAllText(Ram_BtbFileName, Encoding.GetEncoding(1251)), Encoding.GetEncoding(1251));
             }
 
             ProgektStatus.Text = "Конвертирован в " + Path.GetFileName(BtbFileName) + ".";

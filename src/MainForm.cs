@@ -193,26 +193,26 @@ namespace GalvaFen
 
 			if (!File.Exists(Sys_BtbFileName))
 			{
-				File.WriteAllText(Sys_BtbFileName, Resources.btb_sys);
+				File.WriteAllText(Sys_BtbFileName, Resources.btb_sys, System.Text.Encoding.GetEncoding(1251));
 			}
 
 			if (!File.Exists(PultM_BtbFileName))
 			{
-				File.WriteAllText(PultM_BtbFileName, Resources.btb_PultM);
+				File.WriteAllText(PultM_BtbFileName, Resources.btb_PultM, System.Text.Encoding.GetEncoding(1251));
 			}
 			if (!File.Exists(PultT_BtbFileName))
 			{
-				File.WriteAllText(PultT_BtbFileName, Resources.btb_PultT);
+				File.WriteAllText(PultT_BtbFileName, Resources.btb_PultT, System.Text.Encoding.GetEncoding(1251));
 			}
 
 			if (!File.Exists(Param_BtbFileName))
 			{
-				File.WriteAllText(Param_BtbFileName, Resources.btb_Param);
+				File.WriteAllText(Param_BtbFileName, Resources.btb_Param, System.Text.Encoding.GetEncoding(1251));
 			}
 
 			if (!File.Exists(Ram_BtbFileName))
 			{
-				File.WriteAllText(Ram_BtbFileName, Resources.btb_ram);
+				File.WriteAllText(Ram_BtbFileName, Resources.btb_ram, System.Text.Encoding.GetEncoding(1251));
 			}
 
 			if (!File.Exists(itextsharpFileName))

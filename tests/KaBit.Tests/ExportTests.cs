@@ -46,9 +46,10 @@ namespace KaBit.Tests
 			return name;
 		}
 
-		static string Template(string file)
+		static object Resource(string name)
 		{
-			return File.ReadAllText(Path.Combine(Kb.StartDir, file));
+			return typeof(MainForm).Assembly.GetType("GalvaFen.Properties.Resources")
+				.GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
 		}
 
 		static string PdfText(string file)
@@ -73,7 +74,12 @@ namespace KaBit.Tests
 		[InlineData("CAN")]
 		public void BtbExportWritesDriversBitsAndTemplatesInWindows1251(string kind)
 		{
+			foreach (var file in new[] { "SYS.bastb", "PultWL4M.bastb", "PultWL4T.bastb", "Param.bastb", "RAM.bastb" })
+				File.Delete(Path.Combine(Kb.StartDir, file));
 			var form = Kb.Start();
+			// шаблон, сохраненный пользователем в 1251, как и btb
+			var sys = "sys_Сброс=SYS_in,0,Сброс ЧПУ\r\n";
+			File.WriteAllText(Path.Combine(Kb.StartDir, "SYS.bastb"), sys, Encoding.GetEncoding(1251));
 			var name = Project(form, kind);
 			if (kind == "onlyIO")
 				Kb.Get<CheckBox>(form, "OnlyIO").Checked = true;
@@ -95,10 +101,11 @@ namespace KaBit.Tests
 			var bits = kind == "CAN"
 				? "i_Start=In_wlg,0,Пуск\r\no_Реле=OutRele_wlg,0,\r\no_Насос=Out_wlg_1,0,\r\ni_Стоп=In_wlg_1,0,\r\n"
 				: "o_Lamp=Out_wlg,0,\r\ni_Start=In_wlg,0,Пуск\r\no_Насос=Out_wlg_1,0,\r\ni_Стоп=In_wlg_1,0,\r\n";
-			var expected = kind == "onlyIO" ? bits : header + bits + Template("SYS.bastb") +
-				Template(kind == "CAN" ? "PultWL4T.bastb" : "PultWL4M.bastb") + Template("Param.bastb") + Template("RAM.bastb");
+			var expected = kind == "onlyIO" ? bits : header + bits + sys +
+				Resource(kind == "CAN" ? "btb_PultT" : "btb_PultM") + Resource("btb_Param") + Resource("btb_ram");
 			// Кириллица читается только в Windows-1251
 			Assert.Equal(expected, File.ReadAllText(name + ".btb", Encoding.GetEncoding(1251)));
+			File.Delete(Path.Combine(Kb.StartDir, "SYS.bastb"));
 			form.Dispose();
 		}
 
@@ -176,6 +183,55 @@ namespace KaBit.Tests
 			form.Dispose();
 		}
 
+		/// <summary>
+		/// KaBit, запущенный через Program.Main в своем домене из копии папки без iTextSharp.LGPLv2.Core.dll,
+		/// пишет библиотеку (itextsharp.dll) до экспорта в PDF и грузит ее оттуда.
+		/// </summary>
+		[Fact]
+		public void PdfExportWritesThePdfLibraryFirstWhereItIsMissing()
+		{
+			var bin = Kb.NewDir();
+			foreach (var file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+				if (Path.GetFileName(file) != "iTextSharp.LGPLv2.Core.dll")
+					File.Copy(file, Path.Combine(bin, Path.GetFileName(file)));
+			var domain = AppDomain.CreateDomain("KaBit", null, new AppDomainSetup { ApplicationBase = bin });
+			var name = Path.Combine(Kb.NewDir(), "Станок.kbp");
+			domain.SetData("name", name);
+
+			domain.DoCallBack(ExportPdfFromMain);
+
+			Assert.Equal(new[] { "Генерация PDF...: Сгенерирован PDF-файл:\n" + name + "\n\nОткрыть папку c файлом?" },
+				(string[])domain.GetData("shown"));
+			AppDomain.Unload(domain);
+			Assert.Contains("\n4 0 i_Start Пуск\n", PdfText(name + ".pdf"));
+		}
+
+		static void ExportPdfFromMain()
+		{
+			var timer = new Timer { Interval = 30 };
+			timer.Tick += (s, e) =>
+			{
+				var form = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
+				if (form == null) return;
+				timer.Dispose();
+				File.Delete(Path.Combine(Kb.StartDir, "itextsharp.dll"));	// удален после старта
+				Kb.Set(form, "CurentProgektName", AppDomain.CurrentDomain.GetData("name"));
+				Kb.Get<DataTable>(form, "TableX9").Rows[3][2] = "i_Start";
+				Kb.Get<DataTable>(form, "TableX9").Rows[3][4] = "Пуск";
+				try
+				{
+					AppDomain.CurrentDomain.SetData("shown", Kb.Answer(() => Kb.Call(form, "ConvertToPDFMenu_Click", null, EventArgs.Empty), DialogResult.No).ToArray());
+				}
+				catch (Exception error)
+				{
+					AppDomain.CurrentDomain.SetData("shown", new[] { error.ToString() });
+				}
+				Kb.Answer(form.Close, DialogResult.No);
+			};
+			timer.Start();
+			typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+		}
+
 		[Theory]
 		[InlineData("CanPdfMenuItem_Click", "Подключение CAN-автоматики", "Подключение CAN-PLC.pdf", "Подключение_CAN_PLC")]
 		[InlineData("IndyktosinPdfMenuItem_Click", "Подключение индуктосина", "Подключение индуктосина.pdf", "Подключение_индуктосина")]
@@ -196,9 +252,7 @@ namespace KaBit.Tests
 			{
 				Directory.SetCurrentDirectory(cwd);
 			}
-			var embedded = typeof(MainForm).Assembly.GetType("GalvaFen.Properties.Resources")
-				.GetProperty(resource, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
-			Assert.Equal((byte[])embedded, File.ReadAllBytes(Path.Combine(dir, file)));
+			Assert.Equal((byte[])Resource(resource), File.ReadAllBytes(Path.Combine(dir, file)));
 			form.Dispose();
 		}
 

@@ -20,6 +20,8 @@ namespace KaBit.Tests
 
 		static Kb()
 		{
+			if (Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH") != null)
+				return;	// домен KaBit из теста: переменные процесса уже заданы
 			// stubs/explorer.exe на PATH, как при запуске по README
 			var stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs"));
 			Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
