@@ -195,11 +195,10 @@ namespace KaBit.Tests
 				if (Path.GetFileName(file) != "iTextSharp.LGPLv2.Core.dll")
 					File.Copy(file, Path.Combine(bin, Path.GetFileName(file)));
 			var domain = AppDomain.CreateDomain("KaBit", null, new AppDomainSetup { ApplicationBase = bin });
-			var name = Path.Combine(Kb.NewDir(), "Станок.kbp");
-			domain.SetData("name", name);
 
 			domain.DoCallBack(ExportPdfFromMain);
 
+			var name = (string)domain.GetData("name");
 			Assert.Equal(new[] { "Генерация PDF...: Сгенерирован PDF-файл:\n" + name + "\n\nОткрыть папку c файлом?" },
 				(string[])domain.GetData("shown"));
 			AppDomain.Unload(domain);
@@ -215,9 +214,7 @@ namespace KaBit.Tests
 				if (form == null) return;
 				timer.Dispose();
 				File.Delete(Path.Combine(Kb.StartDir, "itextsharp.dll"));	// удален после старта
-				Kb.Set(form, "CurentProgektName", AppDomain.CurrentDomain.GetData("name"));
-				Kb.Get<DataTable>(form, "TableX9").Rows[3][2] = "i_Start";
-				Kb.Get<DataTable>(form, "TableX9").Rows[3][4] = "Пуск";
+				AppDomain.CurrentDomain.SetData("name", Project(form));
 				try
 				{
 					AppDomain.CurrentDomain.SetData("shown", Kb.Answer(() => Kb.Call(form, "ConvertToPDFMenu_Click", null, EventArgs.Empty), DialogResult.No).ToArray());
