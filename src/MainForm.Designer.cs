@@ -60,7 +60,7 @@ namespace GalvaFen
 			this.UpdateProgektMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
 			this.KaSignalMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.KaSIgnal1MenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.KaSignal1MenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.KaSignal2MenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
 			this.InportWlcaV3MenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -71,7 +71,7 @@ namespace GalvaFen
 			this.NameSpaceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
 			this.ComparWlcaV3MenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.CompareWlcaV4MenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
+			this.CompareWlcaV4MenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.CompareDebagWlcaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
 			this.ConvertWlcaV3MenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -89,10 +89,10 @@ namespace GalvaFen
 			this.TestMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.MyDebugMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.TestPdf_Menu = new System.Windows.Forms.ToolStripMenuItem();
-			this.Test3MenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.ColumLimitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.CheckExel_Menu = new System.Windows.Forms.ToolStripMenuItem();
 			this.EditAdres_Menu = new System.Windows.Forms.ToolStripMenuItem();
-			this.Test6MenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.SetingMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.StatusBar = new System.Windows.Forms.StatusStrip();
 			this.ProgektStatus = new System.Windows.Forms.ToolStripStatusLabel();
 			this.CNCstatus = new System.Windows.Forms.ToolStripStatusLabel();
@@ -665,7 +665,7 @@ namespace GalvaFen
 				this.UpdateProgektMenuItem,
 				this.toolStripSeparator5,
 				this.KaSignalMenuItem,
-				this.KaSIgnal1MenuItem,
+				this.KaSignal1MenuItem,
 				this.KaSignal2MenuItem,
 				this.toolStripSeparator6,
 				this.InportWlcaV3MenuItem,
@@ -703,12 +703,12 @@ namespace GalvaFen
 			this.KaSignalMenuItem.Text = "Проект KaSignal...";
 			this.KaSignalMenuItem.Click += new System.EventHandler(this.KaSignalMenuItem_Click);
 			// 
-			// KaSIgnal1MenuItem
+			// KaSignal1MenuItem
 			// 
-			this.KaSIgnal1MenuItem.Name = "KaSIgnal1MenuItem";
-			this.KaSIgnal1MenuItem.Size = new System.Drawing.Size(280, 22);
-			this.KaSIgnal1MenuItem.Text = "Плата №1 KaSignal...";
-			this.KaSIgnal1MenuItem.Click += new System.EventHandler(this.KaSIgnal1MenuItem_Click);
+			this.KaSignal1MenuItem.Name = "KaSignal1MenuItem";
+			this.KaSignal1MenuItem.Size = new System.Drawing.Size(280, 22);
+			this.KaSignal1MenuItem.Text = "Плата №1 KaSignal...";
+			this.KaSignal1MenuItem.Click += new System.EventHandler(this.KaSignal1MenuItem_Click);
 			// 
 			// KaSignal2MenuItem
 			// 
@@ -750,7 +750,7 @@ namespace GalvaFen
 				this.NameSpaceMenuItem,
 				this.toolStripSeparator7,
 				this.ComparWlcaV3MenuItem,
-				this.CompareWlcaV4MenuItem7,
+				this.CompareWlcaV4MenuItem,
 				this.CompareDebagWlcaMenuItem,
 				this.toolStripSeparator8,
 				this.ConvertWlcaV3MenuItem,
@@ -786,12 +786,12 @@ namespace GalvaFen
 			this.ComparWlcaV3MenuItem.Text = "Сравнить с wlca.dat v3.xx [KOI8-R]...";
 			this.ComparWlcaV3MenuItem.Click += new System.EventHandler(this.ComparWlcaV3MenuItem_Click);
 			// 
-			// CompareWlcaV4MenuItem7
+			// CompareWlcaV4MenuItem
 			// 
-			this.CompareWlcaV4MenuItem7.Name = "CompareWlcaV4MenuItem7";
-			this.CompareWlcaV4MenuItem7.Size = new System.Drawing.Size(280, 22);
-			this.CompareWlcaV4MenuItem7.Text = "Сравнить с wlca.dat v4.xx [UTF-8]...";
-			this.CompareWlcaV4MenuItem7.Click += new System.EventHandler(this.CompareWlcaV4MenuItem7_Click);
+			this.CompareWlcaV4MenuItem.Name = "CompareWlcaV4MenuItem";
+			this.CompareWlcaV4MenuItem.Size = new System.Drawing.Size(280, 22);
+			this.CompareWlcaV4MenuItem.Text = "Сравнить с wlca.dat v4.xx [UTF-8]...";
+			this.CompareWlcaV4MenuItem.Click += new System.EventHandler(this.CompareWlcaV4MenuItem_Click);
 			// 
 			// CompareDebagWlcaMenuItem
 			// 
@@ -899,10 +899,10 @@ namespace GalvaFen
 			this.TestMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.MyDebugMenuItem,
 				this.TestPdf_Menu,
-				this.Test3MenuItem,
+				this.ColumLimitMenuItem,
 				this.CheckExel_Menu,
 				this.EditAdres_Menu,
-				this.Test6MenuItem});
+				this.SetingMenuItem});
 			this.TestMenuItem.Name = "TestMenuItem";
 			this.TestMenuItem.Size = new System.Drawing.Size(60, 22);
 			this.TestMenuItem.Text = "Тест";
@@ -922,12 +922,12 @@ namespace GalvaFen
 			this.TestPdf_Menu.Text = "2. Тестовый PDF (Test.pdf).";
 			this.TestPdf_Menu.Click += new System.EventHandler(this.TestPdf_Menu_Click);
 			// 
-			// Test3MenuItem
+			// ColumLimitMenuItem
 			// 
-			this.Test3MenuItem.Name = "Test3MenuItem";
-			this.Test3MenuItem.Size = new System.Drawing.Size(280, 22);
-			this.Test3MenuItem.Text = "3. Выключить ограничение.";
-			this.Test3MenuItem.Click += new System.EventHandler(this.Test3_Menu_Click);
+			this.ColumLimitMenuItem.Name = "ColumLimitMenuItem";
+			this.ColumLimitMenuItem.Size = new System.Drawing.Size(280, 22);
+			this.ColumLimitMenuItem.Text = "3. Выключить ограничение.";
+			this.ColumLimitMenuItem.Click += new System.EventHandler(this.ColumLimit_Menu_Click);
 			// 
 			// CheckExel_Menu
 			// 
@@ -943,12 +943,12 @@ namespace GalvaFen
 			this.EditAdres_Menu.Text = "5. Редактирование адресов плат.";
 			this.EditAdres_Menu.Click += new System.EventHandler(this.EditAdres_Menu_Click);
 			// 
-			// Test6MenuItem
+			// SetingMenuItem
 			// 
-			this.Test6MenuItem.Name = "Test6MenuItem";
-			this.Test6MenuItem.Size = new System.Drawing.Size(280, 22);
-			this.Test6MenuItem.Text = "6. settings.xml";
-			this.Test6MenuItem.Click += new System.EventHandler(this.Test6MenuItem_Click);
+			this.SetingMenuItem.Name = "SetingMenuItem";
+			this.SetingMenuItem.Size = new System.Drawing.Size(280, 22);
+			this.SetingMenuItem.Text = "6. settings.xml";
+			this.SetingMenuItem.Click += new System.EventHandler(this.SetingMenuItem_Click);
 			// 
 			// StatusBar
 			// 
@@ -3621,7 +3621,7 @@ namespace GalvaFen
 		private System.Windows.Forms.ToolStripMenuItem UpdateProgektMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
 		private System.Windows.Forms.ToolStripMenuItem KaSignalMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem KaSIgnal1MenuItem;
+		private System.Windows.Forms.ToolStripMenuItem KaSignal1MenuItem;
 		private System.Windows.Forms.ToolStripMenuItem KaSignal2MenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
 		private System.Windows.Forms.ToolStripMenuItem InportWlcaV3MenuItem;
@@ -3632,7 +3632,7 @@ namespace GalvaFen
 		private System.Windows.Forms.ToolStripMenuItem NameSpaceMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
 		private System.Windows.Forms.ToolStripMenuItem ComparWlcaV3MenuItem;
-		private System.Windows.Forms.ToolStripMenuItem CompareWlcaV4MenuItem7;
+		private System.Windows.Forms.ToolStripMenuItem CompareWlcaV4MenuItem;
 		private System.Windows.Forms.ToolStripMenuItem CompareDebagWlcaMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
 		private System.Windows.Forms.ToolStripMenuItem ConvertWlcaV3MenuItem;
@@ -3650,10 +3650,10 @@ namespace GalvaFen
 		private System.Windows.Forms.ToolStripMenuItem TestMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem MyDebugMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem TestPdf_Menu;
-		private System.Windows.Forms.ToolStripMenuItem Test3MenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ColumLimitMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem CheckExel_Menu;
 		private System.Windows.Forms.ToolStripMenuItem EditAdres_Menu;
-		private System.Windows.Forms.ToolStripMenuItem Test6MenuItem;
+		private System.Windows.Forms.ToolStripMenuItem SetingMenuItem;
 		private System.Windows.Forms.StatusStrip StatusBar;
 		private System.Windows.Forms.ToolStripStatusLabel CNCstatus;
 		private System.Windows.Forms.ToolStripStatusLabel PlatsStatus;

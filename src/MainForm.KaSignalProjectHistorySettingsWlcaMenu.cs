@@ -482,7 +482,7 @@ namespace GalvaFen
                 CompareProgektAndWlca(WlcaOpenFileDialog.FileName, 1);
             }
         }
-        private void CompareWlcaV4MenuItem7_Click(object sender, EventArgs e)
+        private void CompareWlcaV4MenuItem_Click(object sender, EventArgs e)
         {
             WlcaOpenFileDialog.Title = "Сравнение с wlca.dat v4.xx";
 

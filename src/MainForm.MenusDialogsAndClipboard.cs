@@ -138,12 +138,12 @@ namespace GalvaFen
 		}
 
 
-		void Test3_Menu_Click(object sender, EventArgs e)
+		void ColumLimit_Menu_Click(object sender, EventArgs e)
 		{
 			if (ColumWeiOn == true)
 			{
 				ColumWeiOn = false;
-				Test3MenuItem.Text = "3. Включить ограничение.";
+				ColumLimitMenuItem.Text = "3. Включить ограничение.";
 				System.Windows.Forms.MessageBox.Show("Ограничение ширины столбцов выключенно:\n"
 				                                     + "\n"
 				                                     + "ColumWeiOn="
@@ -155,7 +155,7 @@ namespace GalvaFen
 			else
 			{
 				ColumWeiOn = true;
-				Test3MenuItem.Text = "3. Выключить ограничение.";
+				ColumLimitMenuItem.Text = "3. Выключить ограничение.";
 				System.Windows.Forms.MessageBox.Show("Ограничение ширины столбцов включенно:\n"
 				                                     + "\n"
 				                                     + "ColumWeiOn="
@@ -198,7 +198,7 @@ namespace GalvaFen
 			}
 		} //fun
 
-		void Test6MenuItem_Click(object sender, EventArgs e)
+		void SetingMenuItem_Click(object sender, EventArgs e)
 		{
 			using (SettingForm setFrm = new SettingForm())
 			{

@@ -423,7 +423,7 @@ namespace GalvaFen
             }
         }
 
-        private void KaSIgnal1MenuItem_Click(object sender, EventArgs e)
+        private void KaSignal1MenuItem_Click(object sender, EventArgs e)
         {
             KASignalopenFileDialog.Title = "Импортировать 1-ю плату KaSignal";
             if (KASignalopenFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)

@@ -21,7 +21,7 @@ namespace GalvaFen
             }
         }
 
-        private void SetPanelDiatanse(int SetDistanse)
+        private void SetPanelDistanse(int SetDistanse)
         {
             if (splitContainer1.SplitterDistance == SetDistanse)
             {
@@ -38,17 +38,17 @@ namespace GalvaFen
 
         private void splitContainer1_DoubleClick(object sender, System.EventArgs e)
         {
-            SetPanelDiatanse(MinSplitDist);
+            SetPanelDistanse(MinSplitDist);
         }
 
         private void splitContainer1_Panel2_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            SetPanelDiatanse(MinSplitDist);
+            SetPanelDistanse(MinSplitDist);
         }
 
         private void splitContainer1_Panel1_DoubleClick(object sender, System.EventArgs e)
         {
-            SetPanelDiatanse(MinSplitDist);
+            SetPanelDistanse(MinSplitDist);
         }
     }
 }

@@ -117,7 +117,7 @@ namespace GalvaFen
 
 			KaBitStartDir = Application.StartupPath;
 
-			Test6MenuItem.Text = "6. " + KaBitStartDir + "\\" + SetingFileName;
+			SetingMenuItem.Text = "6. " + KaBitStartDir + "\\" + SetingFileName;
 
 			Axis1FeedbackBox.Items.Clear(); Axis1FeedbackBox.Items.AddRange(FeedBackType);
 			Axis2FeedbackBox.Items.Clear(); Axis2FeedbackBox.Items.AddRange(FeedBackType);

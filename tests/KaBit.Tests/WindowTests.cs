@@ -56,7 +56,7 @@ namespace KaBit.Tests
 			var name = Kb.Get<NumericUpDown>(form, "ColumNameUpDown");
 			var oldCnc = Kb.Get<NumericUpDown>(form, "ColumOldCncUpDown");
 			var koment = Kb.Get<NumericUpDown>(form, "ColumKomentUpDown");
-			Action test6 = () => Kb.Call(form, "Test6MenuItem_Click", null, EventArgs.Empty);
+			Action test6 = () => Kb.Call(form, "SetingMenuItem_Click", null, EventArgs.Empty);
 
 			AnswerSettings(test6, d => { Edit(d, "IOCollumNameUpDown", 25); Edit(d, "IOColumOldCncUpDown", 35); }, true);
 
@@ -95,7 +95,7 @@ namespace KaBit.Tests
 			Assert.True(Kb.Get<Timer>(next, "AvtoSaveTimer").Enabled);
 			Assert.Equal(5000, Kb.Get<Timer>(next, "AvtoSaveTimer").Interval);
 			// Окно настроек берет и нулевую ширину колонки
-			AnswerSettings(() => Kb.Call(next, "Test6MenuItem_Click", null, EventArgs.Empty), d => { }, true);
+			AnswerSettings(() => Kb.Call(next, "SetingMenuItem_Click", null, EventArgs.Empty), d => { }, true);
 			Assert.Equal(0m, MainForm.ProgramSet.IOColumKoment);
 			next.Dispose();
 			form.Dispose();
@@ -111,9 +111,9 @@ namespace KaBit.Tests
 
 			Assert.Equal(38m, name.Value);		// 5 + 7 + 38 + 30 + 20 = IOColumMax
 
-			var shown = Kb.Answer(() => Kb.Call(form, "Test3_Menu_Click", null, EventArgs.Empty));
+			var shown = Kb.Answer(() => Kb.Call(form, "ColumLimit_Menu_Click", null, EventArgs.Empty));
 			Assert.Equal(new[] { "Ширина столбца.: Ограничение ширины столбцов выключенно:\n\nColumWeiOn=False" }, shown);
-			Assert.Equal("3. Включить ограничение.", Kb.Get<ToolStripMenuItem>(form, "Test3MenuItem").Text);
+			Assert.Equal("3. Включить ограничение.", Kb.Get<ToolStripMenuItem>(form, "ColumLimitMenuItem").Text);
 			name.Value = 50;
 			Assert.Equal(50m, name.Value);
 			form.Dispose();
