@@ -14,8 +14,8 @@ namespace GalvaFen
     {
         private PdfPTable CAN_PDFTable(string Name)
         {
-            BaseFont bfCourier = BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, false);
-            iTextSharp.text.Font fntCour = new iTextSharp.text.Font(bfCourier, 12, iTextSharp.text.Font.NORMAL);
+            BaseFont bfArial = BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, false);
+            iTextSharp.text.Font fntArial = new iTextSharp.text.Font(bfArial, 12, iTextSharp.text.Font.NORMAL);
 
             // create a new table with 4 columns.
             PdfPTable table = new PdfPTable(4);
@@ -26,79 +26,79 @@ namespace GalvaFen
             float[] widths = new float[] { 3f, 20f, 20f, 10f };
             table.SetWidths(widths);
 
-            PdfPCell cell = new PdfPCell(new Phrase("CAN. ", fntCour));
+            PdfPCell cell = new PdfPCell(new Phrase("CAN. ", fntArial));
             cell.BackgroundColor = new BaseColor(System.Drawing.Color.LightGray);
             cell.Padding = 5;
             cell.Colspan = 4;
             cell.HorizontalAlignment = Element.ALIGN_LEFT; //0=Left, 1=Centre, 2=Right
 
-            PdfPCell _cell1 = new PdfPCell(new Paragraph("Пин", fntCour));
+            PdfPCell _cell1 = new PdfPCell(new Paragraph("Пин", fntArial));
             _cell1.Rotation = 0;
             _cell1.HorizontalAlignment = Element.ALIGN_CENTER;
-            PdfPCell _cell2 = new PdfPCell(new Paragraph("Имя", fntCour));
+            PdfPCell _cell2 = new PdfPCell(new Paragraph("Имя", fntArial));
             _cell2.Rotation = 0;
             _cell2.HorizontalAlignment = Element.ALIGN_CENTER;
-            PdfPCell _cell3 = new PdfPCell(new Paragraph("Описание", fntCour));
+            PdfPCell _cell3 = new PdfPCell(new Paragraph("Описание", fntArial));
             _cell3.Rotation = 0;
             _cell3.HorizontalAlignment = Element.ALIGN_CENTER;
-            PdfPCell _cell4 = new PdfPCell(new Paragraph("Комментарий", fntCour));
+            PdfPCell _cell4 = new PdfPCell(new Paragraph("Комментарий", fntArial));
             _cell4.Rotation = 0;
             _cell4.HorizontalAlignment = Element.ALIGN_CENTER;
 
             // add cell to the table
-            table.AddCell(new Phrase(Name, fntCour));
+            table.AddCell(new Phrase(Name, fntArial));
             table.AddCell(cell);
             table.AddCell(_cell1);
             table.AddCell(_cell2);
             table.AddCell(_cell3);
             table.AddCell(_cell4);
 
-            table.AddCell(new Phrase("1", fntCour));
-            table.AddCell(new Phrase("", fntCour));
-            table.AddCell(new Phrase("", fntCour));
-            table.AddCell(new Phrase("", fntCour));
+            table.AddCell(new Phrase("1", fntArial));
+            table.AddCell(new Phrase("", fntArial));
+            table.AddCell(new Phrase("", fntArial));
+            table.AddCell(new Phrase("", fntArial));
 
-            table.AddCell(new Phrase("2", fntCour));
-            table.AddCell(new Phrase("CAN_L", fntCour));
-            table.AddCell(new Phrase("Витая пара", fntCour));
-            table.AddCell(new Phrase(" ", fntCour));
+            table.AddCell(new Phrase("2", fntArial));
+            table.AddCell(new Phrase("CAN_L", fntArial));
+            table.AddCell(new Phrase("Витая пара", fntArial));
+            table.AddCell(new Phrase(" ", fntArial));
 
-            table.AddCell(new Phrase("3", fntCour));
-            table.AddCell(new Phrase("GND", fntCour));
-            table.AddCell(new Phrase("", fntCour));
-            table.AddCell(new Phrase("", fntCour));
+            table.AddCell(new Phrase("3", fntArial));
+            table.AddCell(new Phrase("GND", fntArial));
+            table.AddCell(new Phrase("", fntArial));
+            table.AddCell(new Phrase("", fntArial));
 
-            table.AddCell(new Phrase("4", fntCour));
-            table.AddCell(new Phrase("", fntCour));
-            table.AddCell(new Phrase("", fntCour));
-            table.AddCell(new Phrase("", fntCour));
+            table.AddCell(new Phrase("4", fntArial));
+            table.AddCell(new Phrase("", fntArial));
+            table.AddCell(new Phrase("", fntArial));
+            table.AddCell(new Phrase("", fntArial));
 
-            table.AddCell(new Phrase("5", fntCour));
-            table.AddCell(new Phrase("", fntCour));
-            table.AddCell(new Phrase("", fntCour));
-            table.AddCell(new Phrase("", fntCour));
+            table.AddCell(new Phrase("5", fntArial));
+            table.AddCell(new Phrase("", fntArial));
+            table.AddCell(new Phrase("", fntArial));
+            table.AddCell(new Phrase("", fntArial));
 
-            table.AddCell(new Phrase("6", fntCour));
-            table.AddCell(new Phrase("GND", fntCour));
-            table.AddCell(new Phrase("", fntCour));
-            table.AddCell(new Phrase("", fntCour));
+            table.AddCell(new Phrase("6", fntArial));
+            table.AddCell(new Phrase("GND", fntArial));
+            table.AddCell(new Phrase("", fntArial));
+            table.AddCell(new Phrase("", fntArial));
 
-            table.AddCell(new Phrase("7", fntCour));
-            table.AddCell(new Phrase("CAN_H", fntCour));
-            table.AddCell(new Phrase("Витая пара", fntCour));
-            table.AddCell(new Phrase("", fntCour));
+            table.AddCell(new Phrase("7", fntArial));
+            table.AddCell(new Phrase("CAN_H", fntArial));
+            table.AddCell(new Phrase("Витая пара", fntArial));
+            table.AddCell(new Phrase("", fntArial));
 
-            table.AddCell(new Phrase("8", fntCour));
-            table.AddCell(new Phrase("", fntCour));
-            table.AddCell(new Phrase("", fntCour));
-            table.AddCell(new Phrase("", fntCour));
+            table.AddCell(new Phrase("8", fntArial));
+            table.AddCell(new Phrase("", fntArial));
+            table.AddCell(new Phrase("", fntArial));
+            table.AddCell(new Phrase("", fntArial));
 
-            table.AddCell(new Phrase("9", fntCour));
-            table.AddCell(new Phrase("+12V", fntCour));
-            table.AddCell(new Phrase("Питание блока входов/выходов", fntCour));
-            table.AddCell(new Phrase("", fntCour));
+            table.AddCell(new Phrase("9", fntArial));
+            table.AddCell(new Phrase("+12V", fntArial));
+            table.AddCell(new Phrase("Питание блока входов/выходов", fntArial));
+            table.AddCell(new Phrase("", fntArial));
 
-            cell = new PdfPCell(new Phrase("Подробнее схема подключения описана в доп. файле '" + CanPdf + "'", fntCour));
+            cell = new PdfPCell(new Phrase("Подробнее схема подключения описана в доп. файле '" + CanPdf + "'", fntArial));
             cell.Padding = 5;
             cell.Colspan = 4;
             cell.HorizontalAlignment = Element.ALIGN_LEFT; //0=Left, 1=Centre, 2=Right

@@ -99,8 +99,8 @@ namespace GalvaFen
 						ExcelSheet.Cells[18, 2] = "Gnd";	
 		}
 		
-		private void Resolver_ExelTable (Microsoft.Office.Interop.Excel.Worksheet ExcelSheet, string NameTTL, bool DAC, bool Zapitka){
-						ExcelSheet.Cells[1, 1] = NameTTL;
+		private void Resolver_ExelTable (Microsoft.Office.Interop.Excel.Worksheet ExcelSheet, string NameResolver, bool DAC, bool Zapitka){
+						ExcelSheet.Cells[1, 1] = NameResolver;
 						
 						if (Zapitka) {ExcelSheet.Cells[1, 2] = "Резольвер или индуктосин. 2-я запитка!";}
 						else {ExcelSheet.Cells[1, 2] = "Резольвер или индуктосин";}
@@ -157,8 +157,8 @@ namespace GalvaFen
 						
 		}
 
-		private void Empty_ExelTable (Microsoft.Office.Interop.Excel.Worksheet ExcelSheet, string NameTTL){
-						ExcelSheet.Cells[1, 1] = NameTTL;
+		private void Empty_ExelTable (Microsoft.Office.Interop.Excel.Worksheet ExcelSheet, string Name){
+						ExcelSheet.Cells[1, 1] = Name;
 						ExcelSheet.Cells[1, 2] = "Тип датчика";
 						ExcelSheet.Cells[1, 3] = ExelInfoKoordinata;
 						ExcelSheet.Cells[1, 4] = ExelInfoOcifrovka;
@@ -188,8 +188,8 @@ namespace GalvaFen
 						ExcelSheet.Cells[18, 1] = "15";	
 		}
 		
-		private void Selsin_ExelTable (Microsoft.Office.Interop.Excel.Worksheet ExcelSheet, string NameTTL, bool DAC){
-						ExcelSheet.Cells[1, 1] = NameTTL;
+		private void Selsin_ExelTable (Microsoft.Office.Interop.Excel.Worksheet ExcelSheet, string NameSelsin, bool DAC){
+						ExcelSheet.Cells[1, 1] = NameSelsin;
 						ExcelSheet.Cells[1, 2] = "Сельсин";
 						ExcelSheet.Cells[1, 3] = ExelInfoKoordinata;
 						ExcelSheet.Cells[1, 4] = ExelInfoOcifrovka;
@@ -236,8 +236,8 @@ namespace GalvaFen
 		}
 		
 		
-		private void StepDir_ExelTable(Microsoft.Office.Interop.Excel.Worksheet ExcelSheet, string NameTTL){
-						ExcelSheet.Cells[1, 1] = NameTTL;
+		private void StepDir_ExelTable(Microsoft.Office.Interop.Excel.Worksheet ExcelSheet, string X_Name){
+						ExcelSheet.Cells[1, 1] = X_Name;
 						ExcelSheet.Cells[1, 2] = "Управление шаговыми приводами";
 						ExcelSheet.Cells[1, 3] = ExelInfoKoordinata;
 						ExcelSheet.Cells[1, 4] = "Внутр." + ExelInfoOcifrovka;
@@ -281,8 +281,8 @@ namespace GalvaFen
 						ExcelSheet.Cells[18, 2] = "+5V out";
 		}
 		
-		private void StepDirSTM_ExelTable(Microsoft.Office.Interop.Excel.Worksheet ExcelSheet, string NameTTL, bool DAC, bool REF){
-						ExcelSheet.Cells[1, 1] = NameTTL;
+		private void StepDirSTM_ExelTable(Microsoft.Office.Interop.Excel.Worksheet ExcelSheet, string X_Name, bool DAC, bool REF){
+						ExcelSheet.Cells[1, 1] = X_Name;
 						if (REF) {ExcelSheet.Cells[1, 2] = "Управление шаговыми приводами. (STM). С внешней ноль-меткой";}
 						else {ExcelSheet.Cells[1, 2] = "Управление шаговыми приводами. (STM)";}
 						

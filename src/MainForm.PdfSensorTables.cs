@@ -259,7 +259,7 @@ namespace GalvaFen
             iTextSharp.text.Font fontCell = new iTextSharp.text.Font(BaseFont.CreateFont(this.arialFileName, "Identity-H", false), 12, iTextSharp.text.Font.NORMAL);
 
             // Создаем таблицу
-            PdfPTable tableTTL = new PdfPTable(4)
+            PdfPTable tableResolver = new PdfPTable(4)
             {
                 // устанавливаем ширину таблицы в 100%, то есть по листу
                 WidthPercentage = 100
@@ -276,7 +276,7 @@ namespace GalvaFen
             widths[3] = (float)MainForm.ProgramSet.TTLColumKoment;
 
             // Устанавливае длинну ячеек в процентах от ширины доступного пространства
-            tableTTL.SetWidthPercentage(widths, WidthPersent);
+            tableResolver.SetWidthPercentage(widths, WidthPersent);
 
             // Создаем хедер заголовка таблицы.
             string HeaderText = "";
@@ -327,147 +327,147 @@ namespace GalvaFen
                 HorizontalAlignment = 1
             };
             // Заполняем таблицу заданными значениями.
-            tableTTL.AddCell(new Phrase(NameResolver, fontCell));
+            tableResolver.AddCell(new Phrase(NameResolver, fontCell));
 
-            tableTTL.AddCell(cellh1);
+            tableResolver.AddCell(cellh1);
 
-            tableTTL.AddCell(cell1);
-            tableTTL.AddCell(cell2);
-            tableTTL.AddCell(cell3);
-            tableTTL.AddCell(cell4);
+            tableResolver.AddCell(cell1);
+            tableResolver.AddCell(cell2);
+            tableResolver.AddCell(cell3);
+            tableResolver.AddCell(cell4);
 
-            tableTTL.AddCell(new Phrase("1", fontCell));
-            tableTTL.AddCell(new Phrase("IC. in", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
+            tableResolver.AddCell(new Phrase("1", fontCell));
+            tableResolver.AddCell(new Phrase("IC. in", fontCell));
+            tableResolver.AddCell(new Phrase("", fontCell));
+            tableResolver.AddCell(new Phrase("", fontCell));
 
-            tableTTL.AddCell(new Phrase("2", fontCell));
-            tableTTL.AddCell(new Phrase("Gnd", fontCell));
-            tableTTL.AddCell(new Phrase(" ", fontCell));
-            tableTTL.AddCell(new Phrase(" ", fontCell));
+            tableResolver.AddCell(new Phrase("2", fontCell));
+            tableResolver.AddCell(new Phrase("Gnd", fontCell));
+            tableResolver.AddCell(new Phrase(" ", fontCell));
+            tableResolver.AddCell(new Phrase(" ", fontCell));
 
             if (SekondZapitka == false)
             {
                 // Первая запитка
-                tableTTL.AddCell(new Phrase("3", fontCell));
-                tableTTL.AddCell(new Phrase("Sinus out", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("3", fontCell));
+                tableResolver.AddCell(new Phrase("Sinus out", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("4", fontCell));
-                tableTTL.AddCell(new Phrase("Gnd", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("4", fontCell));
+                tableResolver.AddCell(new Phrase("Gnd", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("5", fontCell));
-                tableTTL.AddCell(new Phrase("Cosinus out", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("5", fontCell));
+                tableResolver.AddCell(new Phrase("Cosinus out", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("6", fontCell));
-                tableTTL.AddCell(new Phrase("Gnd", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("6", fontCell));
+                tableResolver.AddCell(new Phrase("Gnd", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("7", fontCell));
-                tableTTL.AddCell(new Phrase("Не использовать!", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("7", fontCell));
+                tableResolver.AddCell(new Phrase("Не использовать!", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("8", fontCell));
-                tableTTL.AddCell(new Phrase("Gnd", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("8", fontCell));
+                tableResolver.AddCell(new Phrase("Gnd", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("9", fontCell));
-                tableTTL.AddCell(new Phrase("Не использовать!", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("9", fontCell));
+                tableResolver.AddCell(new Phrase("Не использовать!", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("10", fontCell));
-                tableTTL.AddCell(new Phrase("Gnd", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("10", fontCell));
+                tableResolver.AddCell(new Phrase("Gnd", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
             }
             else
             {
-                tableTTL.AddCell(new Phrase("3", fontCell));
-                tableTTL.AddCell(new Phrase("Не использовать!", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("3", fontCell));
+                tableResolver.AddCell(new Phrase("Не использовать!", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("4", fontCell));
-                tableTTL.AddCell(new Phrase("Gnd", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("4", fontCell));
+                tableResolver.AddCell(new Phrase("Gnd", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("5", fontCell));
-                tableTTL.AddCell(new Phrase("Не использовать!", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("5", fontCell));
+                tableResolver.AddCell(new Phrase("Не использовать!", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("6", fontCell));
-                tableTTL.AddCell(new Phrase("Gnd", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("6", fontCell));
+                tableResolver.AddCell(new Phrase("Gnd", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("7", fontCell));
-                tableTTL.AddCell(new Phrase("Sinus out", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("7", fontCell));
+                tableResolver.AddCell(new Phrase("Sinus out", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("8", fontCell));
-                tableTTL.AddCell(new Phrase("Gnd", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("8", fontCell));
+                tableResolver.AddCell(new Phrase("Gnd", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("9", fontCell));
-                tableTTL.AddCell(new Phrase("Cosinus out", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("9", fontCell));
+                tableResolver.AddCell(new Phrase("Cosinus out", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("10", fontCell));
-                tableTTL.AddCell(new Phrase("Gnd", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("10", fontCell));
+                tableResolver.AddCell(new Phrase("Gnd", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
             }
 
             if (DAC == true)
             {
-                tableTTL.AddCell(new Phrase("11", fontCell));
-                tableTTL.AddCell(new Phrase("Задание ±10Vdac", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("11", fontCell));
+                tableResolver.AddCell(new Phrase("Задание ±10Vdac", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("12", fontCell));
-                tableTTL.AddCell(new Phrase("Общий аналоговый", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("12", fontCell));
+                tableResolver.AddCell(new Phrase("Общий аналоговый", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
             }
             else
             {
-                tableTTL.AddCell(new Phrase("11", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("12", fontCell));
-                tableTTL.AddCell(new Phrase("Gnd", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("11", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("12", fontCell));
+                tableResolver.AddCell(new Phrase("Gnd", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
+                tableResolver.AddCell(new Phrase("", fontCell));
             }
 
-            tableTTL.AddCell(new Phrase("13", fontCell));
-            tableTTL.AddCell(new Phrase("Gnd", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("14", fontCell));
-            tableTTL.AddCell(new Phrase("+12V out", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("15", fontCell));
-            tableTTL.AddCell(new Phrase("-12V out", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
+            tableResolver.AddCell(new Phrase("13", fontCell));
+            tableResolver.AddCell(new Phrase("Gnd", fontCell));
+            tableResolver.AddCell(new Phrase("", fontCell));
+            tableResolver.AddCell(new Phrase("", fontCell));
+            tableResolver.AddCell(new Phrase("14", fontCell));
+            tableResolver.AddCell(new Phrase("+12V out", fontCell));
+            tableResolver.AddCell(new Phrase("", fontCell));
+            tableResolver.AddCell(new Phrase("", fontCell));
+            tableResolver.AddCell(new Phrase("15", fontCell));
+            tableResolver.AddCell(new Phrase("-12V out", fontCell));
+            tableResolver.AddCell(new Phrase("", fontCell));
+            tableResolver.AddCell(new Phrase("", fontCell));
             cellh1 = new PdfPCell(new Phrase("Подробнее схема подключения индуктосина описана в доп. файле '" + this.IndyktosinPdf + "'", fontCell))
             {
                 Padding = 5,
@@ -476,10 +476,10 @@ namespace GalvaFen
             };
             if (this.DopPdfFileCheckBox.Checked)
             {
-                tableTTL.AddCell(cellh1);
+                tableResolver.AddCell(cellh1);
             }
 
-            return tableTTL;
+            return tableResolver;
         }
 
         /// <summary>
@@ -494,7 +494,7 @@ namespace GalvaFen
             iTextSharp.text.Font fontCell = new iTextSharp.text.Font(BaseFont.CreateFont(this.arialFileName, "Identity-H", false), 12, iTextSharp.text.Font.NORMAL);
 
             // Создаем таблицу
-            PdfPTable tableTTL = new PdfPTable(4)
+            PdfPTable tableSelsin = new PdfPTable(4)
             {
                 // устанавливаем ширину таблицы в 100%, то есть по листу
                 WidthPercentage = 100
@@ -511,7 +511,7 @@ namespace GalvaFen
             widths[3] = (float)MainForm.ProgramSet.TTLColumKoment;
 
             // Устанавливае длинну ячеек в процентах от ширины доступного пространства
-            tableTTL.SetWidthPercentage(widths, WidthPersent);
+            tableSelsin.SetWidthPercentage(widths, WidthPersent);
 
             // Создаем хедер заголовка таблицы.
             string HeaderText = "";
@@ -557,102 +557,102 @@ namespace GalvaFen
             };
 
             // Заполняем таблицу заданными значениями.Пока тупо по пинам сделано
-            tableTTL.AddCell(new Phrase(NameSelsin, fontCell));
+            tableSelsin.AddCell(new Phrase(NameSelsin, fontCell));
 
-            tableTTL.AddCell(cellh1);
+            tableSelsin.AddCell(cellh1);
 
-            tableTTL.AddCell(cell1);
-            tableTTL.AddCell(cell2);
-            tableTTL.AddCell(cell3);
-            tableTTL.AddCell(cell4);
+            tableSelsin.AddCell(cell1);
+            tableSelsin.AddCell(cell2);
+            tableSelsin.AddCell(cell3);
+            tableSelsin.AddCell(cell4);
 
-            tableTTL.AddCell(new Phrase("1", fontCell));
-            tableTTL.AddCell(new Phrase("IC. in", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("1", fontCell));
+            tableSelsin.AddCell(new Phrase("IC. in", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
 
-            tableTTL.AddCell(new Phrase("2", fontCell));
-            tableTTL.AddCell(new Phrase("Gnd", fontCell));
-            tableTTL.AddCell(new Phrase(" ", fontCell));
-            tableTTL.AddCell(new Phrase(" ", fontCell));
+            tableSelsin.AddCell(new Phrase("2", fontCell));
+            tableSelsin.AddCell(new Phrase("Gnd", fontCell));
+            tableSelsin.AddCell(new Phrase(" ", fontCell));
+            tableSelsin.AddCell(new Phrase(" ", fontCell));
 
-            tableTTL.AddCell(new Phrase("3", fontCell));
-            tableTTL.AddCell(new Phrase("Sin-0. out", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("3", fontCell));
+            tableSelsin.AddCell(new Phrase("Sin-0. out", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
 
-            tableTTL.AddCell(new Phrase("4", fontCell));
-            tableTTL.AddCell(new Phrase("Gnd-0", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("4", fontCell));
+            tableSelsin.AddCell(new Phrase("Gnd-0", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
 
-            tableTTL.AddCell(new Phrase("5", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("5", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
 
-            tableTTL.AddCell(new Phrase("6", fontCell));
-            tableTTL.AddCell(new Phrase("Gnd", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("6", fontCell));
+            tableSelsin.AddCell(new Phrase("Gnd", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
 
-            tableTTL.AddCell(new Phrase("7", fontCell));
-            tableTTL.AddCell(new Phrase("Sin-120. out", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("7", fontCell));
+            tableSelsin.AddCell(new Phrase("Sin-120. out", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
 
-            tableTTL.AddCell(new Phrase("8", fontCell));
-            tableTTL.AddCell(new Phrase("Gnd-120", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("8", fontCell));
+            tableSelsin.AddCell(new Phrase("Gnd-120", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
 
-            tableTTL.AddCell(new Phrase("9", fontCell));
-            tableTTL.AddCell(new Phrase("Sin-240. out", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("9", fontCell));
+            tableSelsin.AddCell(new Phrase("Sin-240. out", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
 
-            tableTTL.AddCell(new Phrase("10", fontCell));
-            tableTTL.AddCell(new Phrase("Gnd-240", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("10", fontCell));
+            tableSelsin.AddCell(new Phrase("Gnd-240", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
 
             if (DAC == true)
             {
-                tableTTL.AddCell(new Phrase("11", fontCell));
-                tableTTL.AddCell(new Phrase("Задание ±10Vdac", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableSelsin.AddCell(new Phrase("11", fontCell));
+                tableSelsin.AddCell(new Phrase("Задание ±10Vdac", fontCell));
+                tableSelsin.AddCell(new Phrase("", fontCell));
+                tableSelsin.AddCell(new Phrase("", fontCell));
 
-                tableTTL.AddCell(new Phrase("12", fontCell));
-                tableTTL.AddCell(new Phrase("Общий аналоговый", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableSelsin.AddCell(new Phrase("12", fontCell));
+                tableSelsin.AddCell(new Phrase("Общий аналоговый", fontCell));
+                tableSelsin.AddCell(new Phrase("", fontCell));
+                tableSelsin.AddCell(new Phrase("", fontCell));
             }
             else
             {
-                tableTTL.AddCell(new Phrase("11", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("12", fontCell));
-                tableTTL.AddCell(new Phrase("Gnd", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
-                tableTTL.AddCell(new Phrase("", fontCell));
+                tableSelsin.AddCell(new Phrase("11", fontCell));
+                tableSelsin.AddCell(new Phrase("", fontCell));
+                tableSelsin.AddCell(new Phrase("", fontCell));
+                tableSelsin.AddCell(new Phrase("", fontCell));
+                tableSelsin.AddCell(new Phrase("12", fontCell));
+                tableSelsin.AddCell(new Phrase("Gnd", fontCell));
+                tableSelsin.AddCell(new Phrase("", fontCell));
+                tableSelsin.AddCell(new Phrase("", fontCell));
             }
 
-            tableTTL.AddCell(new Phrase("13", fontCell));
-            tableTTL.AddCell(new Phrase("Gnd", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("14", fontCell));
-            tableTTL.AddCell(new Phrase("+12V. out", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("15", fontCell));
-            tableTTL.AddCell(new Phrase("-12V. out", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            tableTTL.AddCell(new Phrase("", fontCell));
-            return tableTTL;
+            tableSelsin.AddCell(new Phrase("13", fontCell));
+            tableSelsin.AddCell(new Phrase("Gnd", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("14", fontCell));
+            tableSelsin.AddCell(new Phrase("+12V. out", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("15", fontCell));
+            tableSelsin.AddCell(new Phrase("-12V. out", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            tableSelsin.AddCell(new Phrase("", fontCell));
+            return tableSelsin;
         }
     }
 }

@@ -10,7 +10,7 @@ namespace GalvaFen
 {
     public partial class MainForm : Form
     {
-        PdfPTable StepDir_PDFTable(string Х_Name)// Таблица с шаговым приводом
+        PdfPTable StepDir_PDFTable(string X_Name)// Таблица с шаговым приводом
         {
             Font PdfText = new Font(BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED), 12, iTextSharp.text.Font.NORMAL);
             PdfPTable Table1 = new PdfPTable(4); Table1.WidthPercentage = 100;
@@ -38,7 +38,7 @@ namespace GalvaFen
             cell4.Rotation = 0;
             cell4.HorizontalAlignment = 1;
 
-            Table1.AddCell(new Phrase(Х_Name, PdfText));
+            Table1.AddCell(new Phrase(X_Name, PdfText));
             Table1.AddCell(cell);
             Table1.AddCell(cell1);
             Table1.AddCell(cell2);
@@ -106,7 +106,7 @@ namespace GalvaFen
             Table1.AddCell(new Phrase("", PdfText));
             return Table1;
         }
-        PdfPTable StepDirSTM_PDFTable(string Х_Name, bool DAC,bool REF) {// Таблица с шаговым приводом STM32
+        PdfPTable StepDirSTM_PDFTable(string X_Name, bool DAC,bool REF) {// Таблица с шаговым приводом STM32
             Font PdfText = new Font(BaseFont.CreateFont(arialFileName, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED), 12, iTextSharp.text.Font.NORMAL);
             PdfPTable Table1 = new PdfPTable(4); Table1.WidthPercentage = 100;
             float[] widths = new float[] { 6, 35, 35, 20 };
@@ -138,7 +138,7 @@ namespace GalvaFen
             cell4.Rotation = 0;
             cell4.HorizontalAlignment = 1;
             // Записываем данные в таблицу
-            Table1.AddCell(new Phrase(Х_Name, PdfText));
+            Table1.AddCell(new Phrase(X_Name, PdfText));
             Table1.AddCell(cell);
             Table1.AddCell(cell1);
             Table1.AddCell(cell2);
