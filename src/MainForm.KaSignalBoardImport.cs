@@ -45,10 +45,10 @@ namespace GalvaFen
             ProgressBar.Value = 0;
             ProgressBar.Maximum = 150;
 
-            bool e = true;
+            bool NoError = true;
             string PlatText = "";
             string[] SplitText = { "0" };
-            string[] ldst = { "0" };
+            string[] SplitOneLine = { "0" };
 
             PereborTable();
             NeedSave = true;
@@ -83,7 +83,7 @@ namespace GalvaFen
 
                     if (SplitText.Length < 137)
                     {
-                        e = false;
+                        NoError = false;
                         MessageBox.Show("Не хватает строк в файле платы!\nСтрок в файле=" + Convert.ToString(SplitText.Length) + "\nНужно строк=137", "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     }
@@ -132,25 +132,25 @@ namespace GalvaFen
                     for (int i = 8; i <= 31; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX71[2, i - 7].Value = ldst[0];
-                                GridX71[3, i - 7].Value = ldst[1];
-                                GridX71[4, i - 7].Value = ldst[2];
+                                GridX71[2, i - 7].Value = SplitOneLine[0];
+                                GridX71[3, i - 7].Value = SplitOneLine[1];
+                                GridX71[4, i - 7].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX7[2, i - 7].Value = ldst[0];
-                                GridX7[3, i - 7].Value = ldst[1];
-                                GridX7[4, i - 7].Value = ldst[2];
+                                GridX7[2, i - 7].Value = SplitOneLine[0];
+                                GridX7[3, i - 7].Value = SplitOneLine[1];
+                                GridX7[4, i - 7].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -169,25 +169,25 @@ namespace GalvaFen
                     for (int i = 35; i <= 58; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX81[2, i - 34].Value = ldst[0];
-                                GridX81[3, i - 34].Value = ldst[1];
-                                GridX81[4, i - 34].Value = ldst[2];
+                                GridX81[2, i - 34].Value = SplitOneLine[0];
+                                GridX81[3, i - 34].Value = SplitOneLine[1];
+                                GridX81[4, i - 34].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX8[2, i - 34].Value = ldst[0];
-                                GridX8[3, i - 34].Value = ldst[1];
-                                GridX8[4, i - 34].Value = ldst[2];
+                                GridX8[2, i - 34].Value = SplitOneLine[0];
+                                GridX8[3, i - 34].Value = SplitOneLine[1];
+                                GridX8[4, i - 34].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -208,25 +208,25 @@ namespace GalvaFen
                     for (int i = 64; i <= 79; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX91[2, i - 61].Value = ldst[0];
-                                GridX91[3, i - 61].Value = ldst[1];
-                                GridX91[4, i - 61].Value = ldst[2];
+                                GridX91[2, i - 61].Value = SplitOneLine[0];
+                                GridX91[3, i - 61].Value = SplitOneLine[1];
+                                GridX91[4, i - 61].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX9[2, i - 61].Value = ldst[0];
-                                GridX9[3, i - 61].Value = ldst[1];
-                                GridX9[4, i - 61].Value = ldst[2];
+                                GridX9[2, i - 61].Value = SplitOneLine[0];
+                                GridX9[3, i - 61].Value = SplitOneLine[1];
+                                GridX9[4, i - 61].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -247,25 +247,25 @@ namespace GalvaFen
                     for (int i = 82; i <= 97; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX91[2, i - 61].Value = ldst[0];
-                                GridX91[3, i - 61].Value = ldst[1];
-                                GridX91[4, i - 61].Value = ldst[2];
+                                GridX91[2, i - 61].Value = SplitOneLine[0];
+                                GridX91[3, i - 61].Value = SplitOneLine[1];
+                                GridX91[4, i - 61].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX9[2, i - 61].Value = ldst[0];
-                                GridX9[3, i - 61].Value = ldst[1];
-                                GridX9[4, i - 61].Value = ldst[2];
+                                GridX9[2, i - 61].Value = SplitOneLine[0];
+                                GridX9[3, i - 61].Value = SplitOneLine[1];
+                                GridX9[4, i - 61].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -286,25 +286,25 @@ namespace GalvaFen
                     for (int i = 103; i <= 118; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX101[2, i - 100].Value = ldst[0];
-                                GridX101[3, i - 100].Value = ldst[1];
-                                GridX101[4, i - 100].Value = ldst[2];
+                                GridX101[2, i - 100].Value = SplitOneLine[0];
+                                GridX101[3, i - 100].Value = SplitOneLine[1];
+                                GridX101[4, i - 100].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX10[2, i - 100].Value = ldst[0];
-                                GridX10[3, i - 100].Value = ldst[1];
-                                GridX10[4, i - 100].Value = ldst[2];
+                                GridX10[2, i - 100].Value = SplitOneLine[0];
+                                GridX10[3, i - 100].Value = SplitOneLine[1];
+                                GridX10[4, i - 100].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -325,25 +325,25 @@ namespace GalvaFen
                     for (int i = 121; i <= 136; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX101[2, i - 100].Value = ldst[0];
-                                GridX101[3, i - 100].Value = ldst[1];
-                                GridX101[4, i - 100].Value = ldst[2];
+                                GridX101[2, i - 100].Value = SplitOneLine[0];
+                                GridX101[3, i - 100].Value = SplitOneLine[1];
+                                GridX101[4, i - 100].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX10[2, i - 100].Value = ldst[0];
-                                GridX10[3, i - 100].Value = ldst[1];
-                                GridX10[4, i - 100].Value = ldst[2];
+                                GridX10[2, i - 100].Value = SplitOneLine[0];
+                                GridX10[3, i - 100].Value = SplitOneLine[1];
+                                GridX10[4, i - 100].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -356,7 +356,7 @@ namespace GalvaFen
 
                     if (SplitText.Length < 164)
                     {
-                        e = false;
+                        NoError = false;
                         MessageBox.Show("Не хватает строк в файле платы!\nСтрок в файле=" + Convert.ToString(SplitText.Length) + "\nНужно строк=164", "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     }
@@ -415,25 +415,25 @@ namespace GalvaFen
                     for (int i = 8; i <= 31; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX71[2, i - 7].Value = ldst[0];
-                                GridX71[3, i - 7].Value = ldst[1];
-                                GridX71[4, i - 7].Value = ldst[2];
+                                GridX71[2, i - 7].Value = SplitOneLine[0];
+                                GridX71[3, i - 7].Value = SplitOneLine[1];
+                                GridX71[4, i - 7].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX7[2, i - 7].Value = ldst[0];
-                                GridX7[3, i - 7].Value = ldst[1];
-                                GridX7[4, i - 7].Value = ldst[2];
+                                GridX7[2, i - 7].Value = SplitOneLine[0];
+                                GridX7[3, i - 7].Value = SplitOneLine[1];
+                                GridX7[4, i - 7].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -452,25 +452,25 @@ namespace GalvaFen
                     for (int i = 35; i <= 58; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX81[2, i - 34].Value = ldst[0];
-                                GridX81[3, i - 34].Value = ldst[1];
-                                GridX81[4, i - 34].Value = ldst[2];
+                                GridX81[2, i - 34].Value = SplitOneLine[0];
+                                GridX81[3, i - 34].Value = SplitOneLine[1];
+                                GridX81[4, i - 34].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX8[2, i - 34].Value = ldst[0];
-                                GridX8[3, i - 34].Value = ldst[1];
-                                GridX8[4, i - 34].Value = ldst[2];
+                                GridX8[2, i - 34].Value = SplitOneLine[0];
+                                GridX8[3, i - 34].Value = SplitOneLine[1];
+                                GridX8[4, i - 34].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -478,25 +478,25 @@ namespace GalvaFen
                     for (int i = 61; i <= 72; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX111[2, i - 61].Value = ldst[0];
-                                GridX111[3, i - 61].Value = ldst[1];
-                                GridX111[4, i - 61].Value = ldst[2];
+                                GridX111[2, i - 61].Value = SplitOneLine[0];
+                                GridX111[3, i - 61].Value = SplitOneLine[1];
+                                GridX111[4, i - 61].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX11[2, i - 61].Value = ldst[0];
-                                GridX11[3, i - 61].Value = ldst[1];
-                                GridX11[4, i - 61].Value = ldst[2];
+                                GridX11[2, i - 61].Value = SplitOneLine[0];
+                                GridX11[3, i - 61].Value = SplitOneLine[1];
+                                GridX11[4, i - 61].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -504,25 +504,25 @@ namespace GalvaFen
                     for (int i = 74; i <= 85; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX111[2, i - 61].Value = ldst[0];
-                                GridX111[3, i - 61].Value = ldst[1];
-                                GridX111[4, i - 61].Value = ldst[2];
+                                GridX111[2, i - 61].Value = SplitOneLine[0];
+                                GridX111[3, i - 61].Value = SplitOneLine[1];
+                                GridX111[4, i - 61].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX11[2, i - 61].Value = ldst[0];
-                                GridX11[3, i - 61].Value = ldst[1];
-                                GridX11[4, i - 61].Value = ldst[2];
+                                GridX11[2, i - 61].Value = SplitOneLine[0];
+                                GridX11[3, i - 61].Value = SplitOneLine[1];
+                                GridX11[4, i - 61].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -543,25 +543,25 @@ namespace GalvaFen
                     for (int i = 91; i <= 106; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX91[2, i - 88].Value = ldst[0];
-                                GridX91[3, i - 88].Value = ldst[1];
-                                GridX91[4, i - 88].Value = ldst[2];
+                                GridX91[2, i - 88].Value = SplitOneLine[0];
+                                GridX91[3, i - 88].Value = SplitOneLine[1];
+                                GridX91[4, i - 88].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX9[2, i - 88].Value = ldst[0];
-                                GridX9[3, i - 88].Value = ldst[1];
-                                GridX9[4, i - 88].Value = ldst[2];
+                                GridX9[2, i - 88].Value = SplitOneLine[0];
+                                GridX9[3, i - 88].Value = SplitOneLine[1];
+                                GridX9[4, i - 88].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -582,25 +582,25 @@ namespace GalvaFen
                     for (int i = 109; i <= 124; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX91[2, i - 88].Value = ldst[0];
-                                GridX91[3, i - 88].Value = ldst[1];
-                                GridX91[4, i - 88].Value = ldst[2];
+                                GridX91[2, i - 88].Value = SplitOneLine[0];
+                                GridX91[3, i - 88].Value = SplitOneLine[1];
+                                GridX91[4, i - 88].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX9[2, i - 88].Value = ldst[0];
-                                GridX9[3, i - 88].Value = ldst[1];
-                                GridX9[4, i - 88].Value = ldst[2];
+                                GridX9[2, i - 88].Value = SplitOneLine[0];
+                                GridX9[3, i - 88].Value = SplitOneLine[1];
+                                GridX9[4, i - 88].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -621,25 +621,25 @@ namespace GalvaFen
                     for (int i = 130; i <= 145; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX101[2, i - 127].Value = ldst[0];
-                                GridX101[3, i - 127].Value = ldst[1];
-                                GridX101[4, i - 127].Value = ldst[2];
+                                GridX101[2, i - 127].Value = SplitOneLine[0];
+                                GridX101[3, i - 127].Value = SplitOneLine[1];
+                                GridX101[4, i - 127].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX10[2, i - 127].Value = ldst[0];
-                                GridX10[3, i - 127].Value = ldst[1];
-                                GridX10[4, i - 127].Value = ldst[2];
+                                GridX10[2, i - 127].Value = SplitOneLine[0];
+                                GridX10[3, i - 127].Value = SplitOneLine[1];
+                                GridX10[4, i - 127].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -660,25 +660,25 @@ namespace GalvaFen
                     for (int i = 148; i <= 163; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX101[2, i - 127].Value = ldst[0];
-                                GridX101[3, i - 127].Value = ldst[1];
-                                GridX101[4, i - 127].Value = ldst[2];
+                                GridX101[2, i - 127].Value = SplitOneLine[0];
+                                GridX101[3, i - 127].Value = SplitOneLine[1];
+                                GridX101[4, i - 127].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX10[2, i - 127].Value = ldst[0];
-                                GridX10[3, i - 127].Value = ldst[1];
-                                GridX10[4, i - 127].Value = ldst[2];
+                                GridX10[2, i - 127].Value = SplitOneLine[0];
+                                GridX10[3, i - 127].Value = SplitOneLine[1];
+                                GridX10[4, i - 127].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -691,7 +691,7 @@ namespace GalvaFen
 
                     if (SplitText.Length < 135)
                     {
-                        e = false;
+                        NoError = false;
                         MessageBox.Show("Не хватает строк в файле платы!\nСтрок в файле=" + Convert.ToString(SplitText.Length) + "\nНужно строк=135", "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     }
@@ -729,25 +729,25 @@ namespace GalvaFen
                     for (int i = 7; i <= 30; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX71rele[2, i - 6].Value = ldst[0];
-                                GridX71rele[3, i - 6].Value = ldst[1];
-                                GridX71rele[4, i - 6].Value = ldst[2];
+                                GridX71rele[2, i - 6].Value = SplitOneLine[0];
+                                GridX71rele[3, i - 6].Value = SplitOneLine[1];
+                                GridX71rele[4, i - 6].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX7rele[2, i - 6].Value = ldst[0];
-                                GridX7rele[3, i - 6].Value = ldst[1];
-                                GridX7rele[4, i - 6].Value = ldst[2];
+                                GridX7rele[2, i - 6].Value = SplitOneLine[0];
+                                GridX7rele[3, i - 6].Value = SplitOneLine[1];
+                                GridX7rele[4, i - 6].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -755,25 +755,25 @@ namespace GalvaFen
                     for (int i = 33; i <= 56; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX81rele[2, i - 32].Value = ldst[0];
-                                GridX81rele[3, i - 32].Value = ldst[1];
-                                GridX81rele[4, i - 32].Value = ldst[2];
+                                GridX81rele[2, i - 32].Value = SplitOneLine[0];
+                                GridX81rele[3, i - 32].Value = SplitOneLine[1];
+                                GridX81rele[4, i - 32].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX8rele[2, i - 32].Value = ldst[0];
-                                GridX8rele[3, i - 32].Value = ldst[1];
-                                GridX8rele[4, i - 32].Value = ldst[2];
+                                GridX8rele[2, i - 32].Value = SplitOneLine[0];
+                                GridX8rele[3, i - 32].Value = SplitOneLine[1];
+                                GridX8rele[4, i - 32].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -794,25 +794,25 @@ namespace GalvaFen
                     for (int i = 62; i <= 77; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX91[2, i - 59].Value = ldst[0];
-                                GridX91[3, i - 59].Value = ldst[1];
-                                GridX91[4, i - 59].Value = ldst[2];
+                                GridX91[2, i - 59].Value = SplitOneLine[0];
+                                GridX91[3, i - 59].Value = SplitOneLine[1];
+                                GridX91[4, i - 59].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX9[2, i - 59].Value = ldst[0];
-                                GridX9[3, i - 59].Value = ldst[1];
-                                GridX9[4, i - 59].Value = ldst[2];
+                                GridX9[2, i - 59].Value = SplitOneLine[0];
+                                GridX9[3, i - 59].Value = SplitOneLine[1];
+                                GridX9[4, i - 59].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -833,25 +833,25 @@ namespace GalvaFen
                     for (int i = 80; i <= 95; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX91[2, i - 59].Value = ldst[0];
-                                GridX91[3, i - 59].Value = ldst[1];
-                                GridX91[4, i - 59].Value = ldst[2];
+                                GridX91[2, i - 59].Value = SplitOneLine[0];
+                                GridX91[3, i - 59].Value = SplitOneLine[1];
+                                GridX91[4, i - 59].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX9[2, i - 59].Value = ldst[0];
-                                GridX9[3, i - 59].Value = ldst[1];
-                                GridX9[4, i - 59].Value = ldst[2];
+                                GridX9[2, i - 59].Value = SplitOneLine[0];
+                                GridX9[3, i - 59].Value = SplitOneLine[1];
+                                GridX9[4, i - 59].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -872,25 +872,25 @@ namespace GalvaFen
                     for (int i = 101; i <= 116; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX101[2, i - 98].Value = ldst[0];
-                                GridX101[3, i - 98].Value = ldst[1];
-                                GridX101[4, i - 98].Value = ldst[2];
+                                GridX101[2, i - 98].Value = SplitOneLine[0];
+                                GridX101[3, i - 98].Value = SplitOneLine[1];
+                                GridX101[4, i - 98].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX10[2, i - 98].Value = ldst[0];
-                                GridX10[3, i - 98].Value = ldst[1];
-                                GridX10[4, i - 98].Value = ldst[2];
+                                GridX10[2, i - 98].Value = SplitOneLine[0];
+                                GridX10[3, i - 98].Value = SplitOneLine[1];
+                                GridX10[4, i - 98].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -911,37 +911,37 @@ namespace GalvaFen
                     for (int i = 119; i <= 134; i++)
                     {
                         ProgressBar.Value++;
-                        ldst = SplitText[i].Split(new char[] { '@', '@', '\n' });
-                        if (ldst.Length == 3)
+                        SplitOneLine = SplitText[i].Split(new char[] { '@', '@', '\n' });
+                        if (SplitOneLine.Length == 3)
                         {
                             if (SekondPlat)
                             {
-                                GridX101[2, i - 98].Value = ldst[0];
-                                GridX101[3, i - 98].Value = ldst[1];
-                                GridX101[4, i - 98].Value = ldst[2];
+                                GridX101[2, i - 98].Value = SplitOneLine[0];
+                                GridX101[3, i - 98].Value = SplitOneLine[1];
+                                GridX101[4, i - 98].Value = SplitOneLine[2];
                             }
                             else
                             {
-                                GridX10[2, i - 98].Value = ldst[0];
-                                GridX10[3, i - 98].Value = ldst[1];
-                                GridX10[4, i - 98].Value = ldst[2];
+                                GridX10[2, i - 98].Value = SplitOneLine[0];
+                                GridX10[3, i - 98].Value = SplitOneLine[1];
+                                GridX10[4, i - 98].Value = SplitOneLine[2];
                             }
                         }
                         else
                         {
-                            e = false;
+                            NoError = false;
                             MessageBox.Show("Ошибка разбития строки: " + SplitText[i] + "\nНомер строки=" + Convert.ToString(i), "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     break;
                 default:
-                    e = false;
+                    NoError = false;
                     ProgektStatus.Text = "Ошибка импорта платы из KaSignal.";
                     MessageBox.Show("Ошибка идентификации платы KaSignal!\nНе найдено имя платы!\n\nИмя:" + SplitText[0], "Импорт платы из KaSignal.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
             }
 
-            if (e)
+            if (NoError)
             {
                 ProgektStatus.Text = "Импорт платы из KaSignal завершен.";
                 ProgressBar.Value = ProgressBar.Maximum;

@@ -41,30 +41,30 @@ namespace GalvaFen
                 //Прочитать конфигурацию nc модулей
                 if (Err_iocnlib == 0)
                 {
-                    int Num_Brd2 = GLOBAL_DATA_num_out_boards(GLOBAL_DATA);
+                    int Num_OutBrd = GLOBAL_DATA_num_out_boards(GLOBAL_DATA);
                     ProgressBar.Value = 0;
-                    ProgressBar.Maximum = Num_Brd2;
+                    ProgressBar.Maximum = Num_OutBrd;
                     //Проверяем конфигурацию всех модулей вывода
-                    for (int Num = 0; Num < Num_Brd2; Num++)
+                    for (int Num = 0; Num < Num_OutBrd; Num++)
                     {
-                        int i = GLOBAL_DATA_out_drv_tbl_dat_ind(GLOBAL_DATA, Num);
+                        int DatInd = GLOBAL_DATA_out_drv_tbl_dat_ind(GLOBAL_DATA, Num);
                         if (GLOBAL_DATA_out_drv_tbl_n(GLOBAL_DATA, Num) == 7)
                         {
-                            OutDrv = i * 8;
+                            OutDrv = DatInd * 8;
                         }
                         ProgressBar.Value++;
                     }
-                    int Num_InBrd2 = GLOBAL_DATA_num_in_boards(GLOBAL_DATA);
+                    int Num_InBrd = GLOBAL_DATA_num_in_boards(GLOBAL_DATA);
                     ProgressBar.Value = 0;
-                    ProgressBar.Maximum = Num_InBrd2;
+                    ProgressBar.Maximum = Num_InBrd;
                     //Проверяем конфигурацию всех модулей входа
-                    for (int Num = 0; Num < Num_InBrd2; Num++)
+                    for (int Num = 0; Num < Num_InBrd; Num++)
                     {
                         int Inp_drv_tp = GLOBAL_DATA_in_drv_tbl_n(GLOBAL_DATA, Num);
-                        int i = GLOBAL_DATA_in_drv_tbl_dat_ind(GLOBAL_DATA, Num);
+                        int DatInd = GLOBAL_DATA_in_drv_tbl_dat_ind(GLOBAL_DATA, Num);
                         if (Inp_drv_tp == 7)
                         {
-                            InpDrv = i * 8;
+                            InpDrv = DatInd * 8;
                         }
                         ProgressBar.Value++;
                     }
@@ -110,12 +110,12 @@ namespace GalvaFen
 
                         GLOBAL_DATA_io_signal_name(GLOBAL_DATA, N, name, name.Capacity, CodePage);
                         GLOBAL_DATA_io_signal_ext(GLOBAL_DATA, N, ext_name, ext_name.Capacity, CodePage);
-                        int Bis = GLOBAL_DATA_io_signal_port(GLOBAL_DATA, N);
-                        int Byte = GLOBAL_DATA_io_signal_bit(GLOBAL_DATA, N);
+                        int Port = GLOBAL_DATA_io_signal_port(GLOBAL_DATA, N);
+                        int Bit = GLOBAL_DATA_io_signal_bit(GLOBAL_DATA, N);
                         int Bbase = GLOBAL_DATA_io_signal_baddr(GLOBAL_DATA, N);
                         int TypeDrv = GLOBAL_DATA_io_signal_type(GLOBAL_DATA, N);
                         int TypeSignal = GLOBAL_DATA_io_signal_inout(GLOBAL_DATA, N);
-                        int CurBis = 0, AdrBase = 0, AdrBaseEnd = 0;
+                        int PLCbit = 0, AdrBase = 0, AdrBaseEnd = 0;
                         bool TypeDrvOK = false;
                         switch (TypeDrv)
                         {
@@ -138,7 +138,7 @@ namespace GalvaFen
                                         Bbase = AdrBaseEnd;
                                         IsWlca_DATversion16 = true;
                                     }
-                                    CurBis = (Bis - Bbase) * 8 + Byte;// нумерация в вилка байтах известно что модуль PLATA 1 или 2
+                                    PLCbit = (Port - Bbase) * 8 + Bit;// нумерация в вилка байтах известно что модуль PLATA 1 или 2
                                     break;
                                 }
                             case 7: // Модуль CAN7 симуляция выводов
@@ -147,11 +147,11 @@ namespace GalvaFen
                                     CAN_CNC.Checked = true;
                                     if (TypeSignal == 1)
                                     {
-                                        CurBis = Bis * 8 + Byte - OutDrv;
+                                        PLCbit = Port * 8 + Bit - OutDrv;
                                     }
                                     else
                                     {
-                                        CurBis = Bis * 8 + Byte - InpDrv;
+                                        PLCbit = Port * 8 + Bit - InpDrv;
                                     }
                                     AdrBase = 1;
                                     AdrBaseEnd = 2;
@@ -174,7 +174,7 @@ namespace GalvaFen
                                         for (int i = 0; i <= 24; i++)
                                         {
                                             int Num_Bit;
-                                            if (Int32.TryParse(Convert.ToString(GridX7[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                            if (Int32.TryParse(Convert.ToString(GridX7[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                             {
                                                 if (GridX7[2, i].Value?.ToString() != name.ToString())
                                                 {
@@ -192,7 +192,7 @@ namespace GalvaFen
                                         for (int i = 0; i <= 24; i++)
                                         {
                                             int Num_Bit;
-                                            if (Int32.TryParse(Convert.ToString(GridX8[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                            if (Int32.TryParse(Convert.ToString(GridX8[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                             {
                                                 if (GridX8[2, i].Value?.ToString() != name.ToString())
                                                 {
@@ -213,7 +213,7 @@ namespace GalvaFen
                                         for (int i = 0; i <= 24; i++)
                                         {
                                             int Num_Bit;
-                                            if (Int32.TryParse(Convert.ToString(GridX7rele[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                            if (Int32.TryParse(Convert.ToString(GridX7rele[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                             {
                                                 if (GridX7rele[2, i].Value?.ToString() != name.ToString())
                                                 {
@@ -232,7 +232,7 @@ namespace GalvaFen
                                         for (int i = 0; i <= 24; i++)
                                         {
                                             int Num_Bit;
-                                            if (Int32.TryParse(Convert.ToString(GridX8rele[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                            if (Int32.TryParse(Convert.ToString(GridX8rele[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                             {
                                                 if (GridX8rele[2, i].Value?.ToString() != name.ToString())
                                                 {
@@ -268,7 +268,7 @@ namespace GalvaFen
                                         for (int i = 0; i <= 24; i++)
                                         {
                                             int Num_Bit;
-                                            if (Int32.TryParse(Convert.ToString(GridX71[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                            if (Int32.TryParse(Convert.ToString(GridX71[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                             {
                                                 if (GridX71[2, i].Value?.ToString() != name.ToString())
                                                 {
@@ -286,7 +286,7 @@ namespace GalvaFen
                                         for (int i = 0; i <= 24; i++)
                                         {
                                             int Num_Bit;
-                                            if (Int32.TryParse(Convert.ToString(GridX81[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                            if (Int32.TryParse(Convert.ToString(GridX81[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                             {
                                                 if (GridX81[2, i].Value?.ToString() != name.ToString())
                                                 {
@@ -307,7 +307,7 @@ namespace GalvaFen
                                         for (int i = 0; i <= 24; i++)
                                         {
                                             int Num_Bit;
-                                            if (Int32.TryParse(Convert.ToString(GridX71rele[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                            if (Int32.TryParse(Convert.ToString(GridX71rele[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                             {
                                                 if (GridX71rele[2, i].Value?.ToString() != name.ToString())
                                                 {
@@ -325,7 +325,7 @@ namespace GalvaFen
                                         for (int i = 0; i <= 24; i++)
                                         {
                                             int Num_Bit;
-                                            if (Int32.TryParse(Convert.ToString(GridX81rele[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                            if (Int32.TryParse(Convert.ToString(GridX81rele[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                             {
                                                 if (GridX81rele[2, i].Value?.ToString() != name.ToString())
                                                 {
@@ -351,7 +351,7 @@ namespace GalvaFen
                                     for (int i = 0; i <= 36; i++)
                                     {
                                         int Num_Bit;
-                                        if (Int32.TryParse(Convert.ToString(GridX9[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                        if (Int32.TryParse(Convert.ToString(GridX9[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                         {
                                             if (GridX9[2, i].Value?.ToString() != name.ToString())
                                             {
@@ -369,7 +369,7 @@ namespace GalvaFen
                                     for (int i = 0; i <= 36; i++)
                                     {
                                         int Num_Bit;
-                                        if (Int32.TryParse(Convert.ToString(GridX10[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                        if (Int32.TryParse(Convert.ToString(GridX10[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                         {
                                             if (GridX10[2, i].Value?.ToString() != name.ToString())
                                             {
@@ -387,7 +387,7 @@ namespace GalvaFen
                                     for (int i = 0; i <= 24; i++)
                                     {
                                         int Num_Bit;
-                                        if (Int32.TryParse(Convert.ToString(GridX11[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                        if (Int32.TryParse(Convert.ToString(GridX11[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                         {
                                             if (GridX11[2, i].Value?.ToString() != name.ToString())
                                             {
@@ -409,7 +409,7 @@ namespace GalvaFen
                                     for (int i = 0; i <= 36; i++)
                                     {
                                         int Num_Bit;
-                                        if (Int32.TryParse(Convert.ToString(GridX91[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                        if (Int32.TryParse(Convert.ToString(GridX91[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                         {
                                             if (GridX91[2, i].Value?.ToString() != name.ToString())
                                             {
@@ -427,7 +427,7 @@ namespace GalvaFen
                                     for (int i = 0; i <= 36; i++)
                                     {
                                         int Num_Bit;
-                                        if (Int32.TryParse(Convert.ToString(GridX101[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                        if (Int32.TryParse(Convert.ToString(GridX101[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                         {
                                             if (GridX101[2, i].Value?.ToString() != name.ToString())
                                             {
@@ -445,7 +445,7 @@ namespace GalvaFen
                                     for (int i = 0; i <= 24; i++)
                                     {
                                         int Num_Bit;
-                                        if (Int32.TryParse(Convert.ToString(GridX111[1, i].Value), out Num_Bit) == true & CurBis == Num_Bit)
+                                        if (Int32.TryParse(Convert.ToString(GridX111[1, i].Value), out Num_Bit) == true & PLCbit == Num_Bit)
                                         {
                                             if (GridX111[2, i].Value?.ToString() != name.ToString())
                                             {

@@ -21,9 +21,9 @@ namespace GalvaFen
             ProgektStatus.Text = "Конвертация в wlca.txt...";
             this.Refresh();
 
-            int iCountAllSignalWlca16bit = 0;
-            int iCountDriverWlca16bit = 0;
-            int iNumAllSignals = 0;
+            int iCountInDriverWlca16bit = 0;
+            int iCountOutDriverWlca16bit = 0;
+            int iNumAllElements = 0;
             // ++++++++++++++++++++++++++++++++  wlca.dat
             try
             {
@@ -34,11 +34,11 @@ namespace GalvaFen
                     //Общая информация о wlca.dat
                     int num_out_boards = GLOBAL_DATA_num_out_boards(GLOBAL_DATA);
                     int num_in_boards = GLOBAL_DATA_num_in_boards(GLOBAL_DATA);
-                    iNumAllSignals = GLOBAL_DATA_num_elem(GLOBAL_DATA);
+                    iNumAllElements = GLOBAL_DATA_num_elem(GLOBAL_DATA);
                     str += "Общая информация о Wlca.dat:" + Environment.NewLine;
                     str += String.Format("{0} = {1}{2}", "Кол-во вх. драйверов [num_in_boards]", num_in_boards, Environment.NewLine);
                     str += String.Format("{0} = {1}{2}", "Кол-во вых. драйверов [num_out_boards]", num_out_boards, Environment.NewLine);
-                    str += String.Format("{0} = {1}{2}", "Кол-во элементов [num_elem]", iNumAllSignals, Environment.NewLine);
+                    str += String.Format("{0} = {1}{2}", "Кол-во элементов [num_elem]", iNumAllElements, Environment.NewLine);
                     str += String.Format("{0} = {1}{2}", "Кол-во сигналов [io_count_sig]", GLOBAL_DATA_io_count_sig(GLOBAL_DATA), Environment.NewLine);
                     str += String.Format("{0} = {1}{2}", "Кол-во таймеров [num_timers]", GLOBAL_DATA_num_timers(GLOBAL_DATA), Environment.NewLine);
                     str += Environment.NewLine; str += Environment.NewLine;
@@ -60,7 +60,7 @@ namespace GalvaFen
                         GLOBAL_DATA_getNameDrv(GLOBAL_DATA, outdrvtblN, sName, sName.Capacity, CodePage);
                         if (outdrvtblN == (int)DrvTableTypes.DRV_MSI9)
                         {
-                            iCountDriverWlca16bit = outdrvtblDatInd * 8;
+                            iCountOutDriverWlca16bit = outdrvtblDatInd * 8;
                         }
                         str += String.Format("{0} = {1}{2}", "Тип [name]", sName, Environment.NewLine);
                         str += String.Format("{0} = {1}{2}", "Номер типа [n]", outdrvtblN, Environment.NewLine);
@@ -79,26 +79,26 @@ namespace GalvaFen
                     str += "Входные драйвера:" + Environment.NewLine;
                     for (int i = 0; i < num_in_boards; i++)
                     {
-                        int intdrvtblN = GLOBAL_DATA_in_drv_tbl_n(GLOBAL_DATA, i);
-                        int intdrvtblBaddr = GLOBAL_DATA_in_drv_tbl_baddr(GLOBAL_DATA, i);
-                        int intdrvtblDatInd = GLOBAL_DATA_in_drv_tbl_dat_ind(GLOBAL_DATA, i);
-                        int intdrvtblDatLen = GLOBAL_DATA_in_drv_tbl_dat_len(GLOBAL_DATA, i);
-                        int intdrvtblIRQ = GLOBAL_DATA_in_drv_tbl_IRQ(GLOBAL_DATA, i);
-                        int intdrvtblInit = GLOBAL_DATA_in_drv_tbl_Init(GLOBAL_DATA, i);
-                        GLOBAL_DATA_getNameDrv(GLOBAL_DATA, intdrvtblN, sName, sName.Capacity, CodePage);
-                        if (intdrvtblN == (int)DrvTableTypes.DRV_MSI9)
+                        int indrvtblN = GLOBAL_DATA_in_drv_tbl_n(GLOBAL_DATA, i);
+                        int indrvtblBaddr = GLOBAL_DATA_in_drv_tbl_baddr(GLOBAL_DATA, i);
+                        int indrvtblDatInd = GLOBAL_DATA_in_drv_tbl_dat_ind(GLOBAL_DATA, i);
+                        int indrvtblDatLen = GLOBAL_DATA_in_drv_tbl_dat_len(GLOBAL_DATA, i);
+                        int indrvtblIRQ = GLOBAL_DATA_in_drv_tbl_IRQ(GLOBAL_DATA, i);
+                        int indrvtblInit = GLOBAL_DATA_in_drv_tbl_Init(GLOBAL_DATA, i);
+                        GLOBAL_DATA_getNameDrv(GLOBAL_DATA, indrvtblN, sName, sName.Capacity, CodePage);
+                        if (indrvtblN == (int)DrvTableTypes.DRV_MSI9)
                         {
-                            iCountAllSignalWlca16bit = intdrvtblDatInd * 8;
+                            iCountInDriverWlca16bit = indrvtblDatInd * 8;
                         }
                         str += String.Format("{0} = {1}{2}", "Тип [name]", sName, Environment.NewLine);
-                        str += String.Format("{0} = {1}{2}", "Номер типа [n]", intdrvtblN, Environment.NewLine);
-                        str += String.Format("{0} = {1}{2}", "Базовый регистр [baddr]", intdrvtblBaddr, Environment.NewLine);
-                        str += String.Format("{0} = {1}{2}", "Смещение Байты [dat_ind]", intdrvtblDatInd, Environment.NewLine);
-                        str += String.Format("{0} = {1}{2}", "Смещение Биты [dat_ind*8]", intdrvtblDatInd * 8, Environment.NewLine);
-                        str += String.Format("{0} = {1}{2}", "Длинна Байты [dat_len]", intdrvtblDatLen, Environment.NewLine);
-                        str += String.Format("{0} = {1}{2}", "Длинна Биты [dat_len*8]", intdrvtblDatLen * 8, Environment.NewLine);
-                        str += String.Format("{0} = {1}{2}", "Прерывание [IRQ]", intdrvtblIRQ, Environment.NewLine);
-                        str += String.Format("{0} = {1}{2}", "Признак инициализации [Init]", intdrvtblInit, Environment.NewLine);
+                        str += String.Format("{0} = {1}{2}", "Номер типа [n]", indrvtblN, Environment.NewLine);
+                        str += String.Format("{0} = {1}{2}", "Базовый регистр [baddr]", indrvtblBaddr, Environment.NewLine);
+                        str += String.Format("{0} = {1}{2}", "Смещение Байты [dat_ind]", indrvtblDatInd, Environment.NewLine);
+                        str += String.Format("{0} = {1}{2}", "Смещение Биты [dat_ind*8]", indrvtblDatInd * 8, Environment.NewLine);
+                        str += String.Format("{0} = {1}{2}", "Длинна Байты [dat_len]", indrvtblDatLen, Environment.NewLine);
+                        str += String.Format("{0} = {1}{2}", "Длинна Биты [dat_len*8]", indrvtblDatLen * 8, Environment.NewLine);
+                        str += String.Format("{0} = {1}{2}", "Прерывание [IRQ]", indrvtblIRQ, Environment.NewLine);
+                        str += String.Format("{0} = {1}{2}", "Признак инициализации [Init]", indrvtblInit, Environment.NewLine);
                         str += Environment.NewLine; str += Environment.NewLine;
                         ProgressBar.Value++;
                     }
@@ -136,9 +136,9 @@ namespace GalvaFen
                 {
                     //Сигналы
                     str += "Signals info:" + Environment.NewLine;
-                    int iCountSigna = GLOBAL_DATA_io_count_sig(GLOBAL_DATA);
-                    ProgressBar.Value = 0; ProgressBar.Maximum = iCountSigna;// инициализация ProgressBar
-                    for (int i = 0; i < iCountSigna; i++)
+                    int iCountSignals = GLOBAL_DATA_io_count_sig(GLOBAL_DATA);
+                    ProgressBar.Value = 0; ProgressBar.Maximum = iCountSignals;// инициализация ProgressBar
+                    for (int i = 0; i < iCountSignals; i++)
                     {
                         GLOBAL_DATA_io_signal_name(GLOBAL_DATA, i, sName, sName.Capacity, CodePage);
                         GLOBAL_DATA_io_signal_ext(GLOBAL_DATA, i, sExt, sExt.Capacity, CodePage);
@@ -173,11 +173,11 @@ namespace GalvaFen
                         {
                             if (iioSignalInOut == (int)InOutPort.IN_PORT)
                             {
-                                iPLCbitCAN = (iioSignalPort * 8 + iioSignalBit) - iCountAllSignalWlca16bit;
+                                iPLCbitCAN = (iioSignalPort * 8 + iioSignalBit) - iCountInDriverWlca16bit;
                             }
                             else
                             {
-                                iPLCbitCAN = (iioSignalPort * 8 + iioSignalBit) - iCountDriverWlca16bit;
+                                iPLCbitCAN = (iioSignalPort * 8 + iioSignalBit) - iCountOutDriverWlca16bit;
                             }
                             str += "KaEditor info:" + Environment.NewLine;
                             str += String.Format("{0} = {1}{2}", "Name", sName, Environment.NewLine);
@@ -194,7 +194,7 @@ namespace GalvaFen
                     int iCountToBool = GLOBAL_DATA_ToBool(GLOBAL_DATA, wlcaDir + "\\" + WlcaBoolFileName, CodePage);
                     if (iCountToBool == -1) { MessageBox.Show("Невозможно создать файл булевых описаний эментов " + WlcaBoolFileName, "Генерация wlca.txt...", MessageBoxButtons.OK, MessageBoxIcon.Error); }
                     DialogResult dr;
-                    if (iCountToBool == iNumAllSignals)
+                    if (iCountToBool == iNumAllElements)
                     {
                         ProgektStatus.Text = "Полная конвертация ОК.";
                         dr = MessageBox.Show("Сгенерированы файлы: " + WlcaTxtFileName + " и " + WlcaBoolFileName + "\nВ папке " + wlcaDir + "\n\nОткрыть папку c файлами?", "Генерация wlca.txt...", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
@@ -274,8 +274,8 @@ namespace GalvaFen
             SetBeckColor(GridX71rele, Color.White);
             SetBeckColor(GridX81rele, Color.White);
             int iCountAllSignals = 0;
-            int iCountAllSignalWlca16bit = 0;
-            int iCountDriverWlca16bit = 0;
+            int iCountInDriverWlca16bit = 0;
+            int iCountOutDriverWlca16bit = 0;
             bool b16bit = false;
             // BEGIN ==================================================  wlca.dat
             try
@@ -291,7 +291,7 @@ namespace GalvaFen
                     {
                         int outdrvtblDatInd = GLOBAL_DATA_out_drv_tbl_dat_ind(GLOBAL_DATA, i);
                         int outdrvtblN = GLOBAL_DATA_out_drv_tbl_n(GLOBAL_DATA, i);
-                        if (outdrvtblN == (int)DrvTableTypes.DRV_MSI9) { iCountDriverWlca16bit = outdrvtblDatInd * 8; }
+                        if (outdrvtblN == (int)DrvTableTypes.DRV_MSI9) { iCountOutDriverWlca16bit = outdrvtblDatInd * 8; }
                         ProgressBar.Value++;
                     }
 
@@ -299,9 +299,9 @@ namespace GalvaFen
                     ProgressBar.Value = 0; ProgressBar.Maximum = num_in_boards; // инициализация ProgressBar
                     for (int i = 0; i < num_in_boards; i++)
                     {
-                        int intdrvtblN = GLOBAL_DATA_in_drv_tbl_n(GLOBAL_DATA, i);
-                        int intdrvtblDatInd = GLOBAL_DATA_in_drv_tbl_dat_ind(GLOBAL_DATA, i);
-                        if (intdrvtblN == (int)DrvTableTypes.DRV_MSI9) { iCountAllSignalWlca16bit = intdrvtblDatInd * 8; }
+                        int indrvtblN = GLOBAL_DATA_in_drv_tbl_n(GLOBAL_DATA, i);
+                        int indrvtblDatInd = GLOBAL_DATA_in_drv_tbl_dat_ind(GLOBAL_DATA, i);
+                        if (indrvtblN == (int)DrvTableTypes.DRV_MSI9) { iCountInDriverWlca16bit = indrvtblDatInd * 8; }
                         ProgressBar.Value++;
                     }
                     iCountAllSignals = GLOBAL_DATA_io_count_sig(GLOBAL_DATA);
@@ -362,11 +362,11 @@ namespace GalvaFen
                                 CAN_CNC.Checked = true;
                                 if (iioSignalInOut == (int)InOutPort.OUT_PORT)
                                 {
-                                    iPLCbit = (iioSignalPort * 8 + iioSignalBit) - iCountDriverWlca16bit;
+                                    iPLCbit = (iioSignalPort * 8 + iioSignalBit) - iCountOutDriverWlca16bit;
                                 }
                                 else
                                 {
-                                    iPLCbit = (iioSignalPort * 8 + iioSignalBit) - iCountAllSignalWlca16bit;
+                                    iPLCbit = (iioSignalPort * 8 + iioSignalBit) - iCountInDriverWlca16bit;
                                 }
                                 iBase_PlataCAN_1 = (int)CAN_PlataNumber.Plata_1;
                                 iBase_PlataCAN_2 = (int)CAN_PlataNumber.Plata_2;
