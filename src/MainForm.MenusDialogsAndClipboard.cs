@@ -120,7 +120,7 @@ namespace GalvaFen
 			CellHeader.BackgroundColor = new BaseColor(Color.Wheat);
 			CellHeader.Padding = 5;
 			CellHeader.Colspan = 4; //горизонтали в 4 колонки. Если количество вертикалей в сетке из 1 строк меньше вертикалей в ячейке, то в ней создаются новые строки, иначе в сетке добавляются столбцы
-			CellHeader.HorizontalAlignment = 1;
+			CellHeader.HorizontalAlignment = Element.ALIGN_CENTER;
 			
 			//подключение шапки к таблице
 			table.AddCell(CellHeader);

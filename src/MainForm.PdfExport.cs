@@ -64,28 +64,28 @@ namespace GalvaFen
             cell.Padding = 5;
             cell.Colspan = 5;
             cell.VerticalAlignment = Element.ALIGN_TOP;
-            cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            cell.HorizontalAlignment = Element.ALIGN_LEFT; //0=Left, 1=Centre, 2=Right
 
             PdfPCell cell1 = new PdfPCell(new Phrase(new Paragraph("Пин", myFont)));
             cell1.Rotation = 0;
             cell1.VerticalAlignment = Element.ALIGN_TOP;
-            cell1.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+            cell1.HorizontalAlignment = Element.ALIGN_CENTER; //0=Left, 1=Centre, 2=Right
 
             PdfPCell cell2 = new PdfPCell(new Phrase(new Paragraph("Бит", myFont)));
             cell2.Rotation = 0;
-            cell2.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+            cell2.HorizontalAlignment = Element.ALIGN_CENTER; //0=Left, 1=Centre, 2=Right
 
             PdfPCell cell3 = new PdfPCell(new Phrase(new Paragraph("Имя", myFont)));
             cell3.Rotation = 0;
-            cell3.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+            cell3.HorizontalAlignment = Element.ALIGN_CENTER; //0=Left, 1=Centre, 2=Right
 
             PdfPCell cell4 = new PdfPCell(new Phrase(new Paragraph("Старое ЧПУ", myFont)));
             cell4.Rotation = 0;
-            cell4.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+            cell4.HorizontalAlignment = Element.ALIGN_CENTER; //0=Left, 1=Centre, 2=Right
 
             PdfPCell cell5 = new PdfPCell(new Phrase(new Paragraph("Комментарий", myFont)));
             cell5.Rotation = 0;
-            cell5.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+            cell5.HorizontalAlignment = Element.ALIGN_CENTER; //0=Left, 1=Centre, 2=Right
 
             #endregion
 
@@ -100,7 +100,7 @@ namespace GalvaFen
                 cell.BackgroundColor = new iTextSharp.text.BaseColor(Color.LightGray);
                 cell.Padding = 5;
                 cell.Colspan = 5;
-                cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+                cell.HorizontalAlignment = Element.ALIGN_LEFT; //0=Left, 1=Centre, 2=Right
                 table.AddCell(cell);
 
                 table.AddCell(cell1);

@@ -112,35 +112,35 @@ namespace GalvaFen
                 BackgroundColor = new BaseColor(Color.LightGray),
                 Padding = 5,
                 Colspan = 4,
-                HorizontalAlignment = 0
+                HorizontalAlignment = Element.ALIGN_LEFT
             };
 
             // Создаем ячейки.
             PdfPCell cell1 = new PdfPCell(new Paragraph("Пин", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1,
+                HorizontalAlignment = Element.ALIGN_CENTER,
                 Padding = this.TabPadding
             };
 
             PdfPCell cell2 = new PdfPCell(new Paragraph("Имя", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1,
+                HorizontalAlignment = Element.ALIGN_CENTER,
                 Padding = this.TabPadding
             };
 
             PdfPCell cell3 = new PdfPCell(new Paragraph("Старое ЧПУ", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1,
+                HorizontalAlignment = Element.ALIGN_CENTER,
                 Padding = this.TabPadding
             };
 
             PdfPCell cell4 = new PdfPCell(new Paragraph("Комментарий", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1,
+                HorizontalAlignment = Element.ALIGN_CENTER,
                 Padding = this.TabPadding
             };
 
@@ -299,32 +299,32 @@ namespace GalvaFen
                 BackgroundColor = new BaseColor(Color.LightGray),
                 Padding = 5,
                 Colspan = 4,
-                HorizontalAlignment = 0
+                HorizontalAlignment = Element.ALIGN_LEFT
             };
 
             // Создаем ячейки.
             PdfPCell cell1 = new PdfPCell(new Paragraph("Пин", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1
+                HorizontalAlignment = Element.ALIGN_CENTER
             };
 
             PdfPCell cell2 = new PdfPCell(new Paragraph("Имя", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1
+                HorizontalAlignment = Element.ALIGN_CENTER
             };
 
             PdfPCell cell3 = new PdfPCell(new Paragraph("Старое ЧПУ", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1
+                HorizontalAlignment = Element.ALIGN_CENTER
             };
 
             PdfPCell cell4 = new PdfPCell(new Paragraph("Комментарий", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1
+                HorizontalAlignment = Element.ALIGN_CENTER
             };
             // Заполняем таблицу заданными значениями.
             tableResolver.AddCell(new Phrase(NameResolver, fontCell));
@@ -472,7 +472,7 @@ namespace GalvaFen
             {
                 Padding = 5,
                 Colspan = 4,
-                HorizontalAlignment = 0
+                HorizontalAlignment = Element.ALIGN_LEFT
             };
             if (this.DopPdfFileCheckBox.Checked)
             {
@@ -528,32 +528,32 @@ namespace GalvaFen
                 BackgroundColor = new BaseColor(Color.LightGray),
                 Padding = 5,
                 Colspan = 4,
-                HorizontalAlignment = 0
+                HorizontalAlignment = Element.ALIGN_LEFT
             };
 
             // Создаем ячейки.
             PdfPCell cell1 = new PdfPCell(new Paragraph("Пин", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1
+                HorizontalAlignment = Element.ALIGN_CENTER
             };
 
             PdfPCell cell2 = new PdfPCell(new Paragraph("Имя", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1
+                HorizontalAlignment = Element.ALIGN_CENTER
             };
 
             PdfPCell cell3 = new PdfPCell(new Paragraph("Старое ЧПУ", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1
+                HorizontalAlignment = Element.ALIGN_CENTER
             };
 
             PdfPCell cell4 = new PdfPCell(new Paragraph("Комментарий", fontCell))
             {
                 Rotation = 0,
-                HorizontalAlignment = 1
+                HorizontalAlignment = Element.ALIGN_CENTER
             };
 
             // Заполняем таблицу заданными значениями.Пока тупо по пинам сделано

@@ -48,7 +48,7 @@ namespace GalvaFen
                     for (int Num = 0; Num < Num_OutBrd; Num++)
                     {
                         int DatInd = GLOBAL_DATA_out_drv_tbl_dat_ind(GLOBAL_DATA, Num);
-                        if (GLOBAL_DATA_out_drv_tbl_n(GLOBAL_DATA, Num) == 7)
+                        if (GLOBAL_DATA_out_drv_tbl_n(GLOBAL_DATA, Num) == (int)DrvTableTypes.DRV_MSI9)
                         {
                             OutDrv = DatInd * 8;
                         }
@@ -62,7 +62,7 @@ namespace GalvaFen
                     {
                         int Inp_drv_tp = GLOBAL_DATA_in_drv_tbl_n(GLOBAL_DATA, Num);
                         int DatInd = GLOBAL_DATA_in_drv_tbl_dat_ind(GLOBAL_DATA, Num);
-                        if (Inp_drv_tp == 7)
+                        if (Inp_drv_tp == (int)DrvTableTypes.DRV_MSI9)
                         {
                             InpDrv = DatInd * 8;
                         }
@@ -119,7 +119,7 @@ namespace GalvaFen
                         bool TypeDrvOK = false;
                         switch (TypeDrv)
                         {
-                            case 1: //Модуль PLATA 1 или 2
+                            case (int)DrvTableTypes.DRV_MSI: //Модуль PLATA 1 или 2
                                 {
                                     TypeDrvOK = true;
                                     Mono_CNC.Checked = true;
@@ -141,11 +141,11 @@ namespace GalvaFen
                                     PLCbit = (Port - Bbase) * 8 + Bit;// нумерация в вилка байтах известно что модуль PLATA 1 или 2
                                     break;
                                 }
-                            case 7: // Модуль CAN7 симуляция выводов
+                            case (int)CAN_BusEnum.WLDRVCFG_DRV_MSI_CAN: // Модуль CAN7 симуляция выводов
                                 {
                                     TypeDrvOK = true;
                                     CAN_CNC.Checked = true;
-                                    if (TypeSignal == 1)
+                                    if (TypeSignal == (int)InOutPort.OUT_PORT)
                                     {
                                         PLCbit = Port * 8 + Bit - OutDrv;
                                     }
@@ -153,8 +153,8 @@ namespace GalvaFen
                                     {
                                         PLCbit = Port * 8 + Bit - InpDrv;
                                     }
-                                    AdrBase = 1;
-                                    AdrBaseEnd = 2;
+                                    AdrBase = (int)CAN_PlataNumber.Plata_1;
+                                    AdrBaseEnd = (int)CAN_PlataNumber.Plata_2;
                                     break;
                                 }
                             default:
@@ -165,7 +165,7 @@ namespace GalvaFen
                         }
                         if (TypeDrvOK == true)
                         {
-                            if (TypeSignal == 1)
+                            if (TypeSignal == (int)InOutPort.OUT_PORT)
                             {
                                 if (Bbase == AdrBase)
                                 {
