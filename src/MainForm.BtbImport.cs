@@ -290,7 +290,7 @@ namespace GalvaFen
                     {
                         if (SplitSections[ii] == InDriveName & InDriveName != "")
                         {
-                            if (int.TryParse(Convert.ToString(SplitSections[2]), out CheckParsSplit))
+                            if (int.TryParse(SplitSections[2], out CheckParsSplit))
                             {
                                 if (Convert.ToInt32(SplitSections[2]) >= 64)
                                 {
@@ -661,7 +661,7 @@ namespace GalvaFen
                             if (SplitSections[ii] == InDriveName2 & InDriveName2 != "")
                             {
 
-                                if (int.TryParse(Convert.ToString(SplitSections[2]), out CheckParsSplit))
+                                if (int.TryParse(SplitSections[2], out CheckParsSplit))
                                 {
                                     if (Convert.ToInt32(SplitSections[2]) >= 64)
                                     {

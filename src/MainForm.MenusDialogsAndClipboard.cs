@@ -322,7 +322,7 @@ namespace GalvaFen
 					}
 					else
 					{
-						MessageBox.Show("Колонка " + GreedNumber.Columns[ColumRezIndex].HeaderText.ToString() + " только для чтения!", "Вставка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+						MessageBox.Show("Колонка " + GreedNumber.Columns[ColumRezIndex].HeaderText + " только для чтения!", "Вставка", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 				}
 			}

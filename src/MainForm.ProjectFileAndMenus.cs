@@ -513,7 +513,7 @@ namespace GalvaFen
 
         private void ConvertToPDFMenu_Click(object sender, EventArgs e)
         {
-            //добавляем файл библиотеки iyextsharp до ConvertToPDF: ее типы нужны уже при загрузке этого метода
+            //добавляем файл библиотеки itextsharp до ConvertToPDF: ее типы нужны уже при загрузке этого метода
             if (!File.Exists(itextsharpFileName))
             {
                 File.WriteAllBytes(itextsharpFileName, Properties.Resources.itextsharp);

@@ -112,8 +112,7 @@ namespace GalvaFen
 			//Set form MainForm position
 			this.WindowState = FormWindowState.Maximized;
 
-			Point NullPoint = new Point(0, 0);
-			splitContainer1.Panel1.AutoScrollPosition = NullPoint;
+			splitContainer1.Panel1.AutoScrollPosition = new Point(0, 0);
 
 			KaBitStartDir = Application.StartupPath;
 
