@@ -1,13 +1,14 @@
 // Stand-in for Microsoft.Office.Interop.Excel, the COM interop assembly of
-// Microsoft Office Excel. Excel is not on this machine, so this small
-// managed library takes its place. It has only the members KaBit calls
-// (MainForm.ExcelExport.cs, MainForm.ExcelSensorTables.cs): new Application(),
-// Workbooks.Add, Workbook.Sheets[i], Worksheet.Cells[row, column],
-// Columns.ColumnWidth, SheetsInNewWorkbook, Workbook.SaveAs and Visible. Cells are kept in
-// memory; setting Visible to true prints every sheet of every workbook to
-// standard output: a line "Sheet N", then one line per row (rows 1 to the
-// last one used), the cells of the row separated by tabs. SaveAs writes the
-// workbook as an Excel 97-2003 (.xls) file through NPOI.
+// Microsoft Office Excel. Excel is not on this machine, so this small managed
+// library takes its place. It has only the members KaBit calls
+// (MainForm.ExcelExport.cs, MainForm.ExcelSensorTables.cs): new
+// Application(), Workbooks.Add, Workbook.Sheets[i], Worksheet.Cells[row,
+// column], Columns.ColumnWidth, SheetsInNewWorkbook, Workbook.SaveAs and
+// Visible. Cells are kept in memory; setting Visible to true prints every
+// sheet of every workbook to standard output: a line "Sheet N", then one line
+// per row (rows 1 to the last one used), the cells of the row separated by
+// tabs. SaveAs writes the workbook as an Excel 97-2003 (.xls) file through
+// NPOI.
 
 using System;
 using System.Collections.Generic;
